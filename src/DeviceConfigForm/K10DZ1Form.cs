@@ -11,8 +11,6 @@ namespace HID_SIMPLE.DeviceConfigForm
     using System.Windows.Forms;
 
     using DSkin;
-    using DSkin.Com;
-    using DSkin.Common;
     using DSkin.Controls;
     using DSkin.DirectUI;
     using DSkin.Forms;

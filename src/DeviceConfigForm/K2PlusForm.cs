@@ -8,6 +8,7 @@ using HidLibrary;
 using HID_SIMPLE.CLS;
 using Maticsoft.DBUtility;
 using DSkin.Forms;
+using DSkin.Controls;
 using System.Diagnostics;
 using HID_SIMPLE.SpecialFunction;
 using HID_SIMPLE.CommonKeyForm;

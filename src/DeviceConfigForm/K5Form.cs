@@ -10,7 +10,6 @@ using System.Threading;
 using System.Windows.Forms;
 using HidLibrary;
 using Maticsoft.DBUtility;
-using HID_SIMPLE.DAL;
 using HID_SIMPLE.SpecialFunction;
 using HID_SIMPLE.CommonKeyForm;
 using HID_SIMPLE.CLS;
@@ -27,7 +26,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         public K5Form(string dp)
         {
             InitializeComponent();
-            if (BaseKeyForm.bDebug)
+            if (base.bDebug)
             {
                 chb_auto.Visible = true;
                 button1.Visible = true;
@@ -37,17 +36,17 @@ namespace HID_SIMPLE.DeviceConfigForm
                 chb_auto.Visible = false;
                 button1.Visible = false;
             }
-            BaseKeyForm.KeyboardID = "5K";
-            BaseKeyForm.devicePath = dp;
-            BaseKeyForm.mulitKeyLen = 15;
-            BaseKeyForm._synccontext = SynchronizationContext.Current; //获取主线程上下文
+            base.KeyboardID = "5K";
+            base.devicePath = dp;
+            base.mulitKeyLen = 15;
+            base._synccontext = SynchronizationContext.Current; //获取主线程上下文
             for (int t = 0; t < 5; t++)
             {
                 // Each key begins as its number in hex followed by zero bytes, giving a payload of
                 // data length minus one bytes. For example, a length of 0x10 gives "1" plus 15
                 // ",00" entries. yc_list gets one zero slot per key.
                 string str = Convert.ToString((byte)(t+1), 16);
-                for (int j = 0; j < Convert.ToByte(buding.KeyIDToDataLen(BaseKeyForm.KeyboardID), 16) - 1; j++)
+                for (int j = 0; j < Convert.ToByte(buding.KeyIDToDataLen(base.KeyboardID), 16) - 1; j++)
                 {
                     str += ",00";
                 }
@@ -70,7 +69,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 string sqlPage = "";
                 sqlPage = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
-                DataTable dt = SQLite.Query(sqlPage, new SQLiteParameter("@KeyboardID", BaseKeyForm.KeyboardID)).Tables[0];
+                DataTable dt = SQLite.Query(sqlPage, new SQLiteParameter("@KeyboardID", base.KeyboardID)).Tables[0];
                 this.dv_config = dt.AsDataView();
                 this.dgv_config.AutoGenerateColumns = false;
                 this.dgv_config.DataSource = this.dv_config;
@@ -94,7 +93,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // reconnects repeatedly collects duplicate subscriptions.
                 if (wDevice == null || (wDevice!=null && !wDevice.IsConnected))
                 {
-                    wDevice = HidDevices.GetDevice(BaseKeyForm.devicePath);
+                    wDevice = HidDevices.GetDevice(base.devicePath);
                     if (wDevice != null)
                     {
                         wDevice.OpenDevice();
@@ -242,7 +241,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     cbo_RGB.SelectedIndex = 0;
                 }
             }
-            else if (data[0] == Convert.ToByte(buding.KeyIDToDataLen(BaseKeyForm.KeyboardID), 16))
+            else if (data[0] == Convert.ToByte(buding.KeyIDToDataLen(base.KeyboardID), 16))
             {
                 if (data[2] == 0xFF)//无定义
                 {
@@ -250,7 +249,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     // a later save writes back exactly what the device reported. data[1] is the
                     // key number 1..5 and is used as a list index, so 0 or anything above 5
                     // throws.
-                    this.sendData_list[data[1] - 1] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(BaseKeyForm.KeyboardID), 16), 1);
+                    this.sendData_list[data[1] - 1] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
                 }
                 else//显示对应功能按键名称
                 {
@@ -266,16 +265,16 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 // with isSearchKey set they fill selectKeyCode with the
                                 // "name★code" of the given code. selectKeyCode is cleared
                                 // afterwards so the next lookup does not see a stale name.
-                                BaseKeyForm.isSearchKey = true;
-                                BaseKeyForm.selectKeyCode = data[3].ToString();
+                                base.isSearchKey = true;
+                                base.selectKeyCode = data[3].ToString();
                                 compositekeyForm frm4 = new compositekeyForm(this);
                                 arrAll = selectKeyCode.Split(new char[]{'★'});
                                 cnText += arrAll[0] + " ";
                                 selectKeyCode = "";
                             }
                             //单键
-                            BaseKeyForm.isSearchKey = true;
-                            BaseKeyForm.selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
+                            base.isSearchKey = true;
+                            base.selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
                             KeyCodeForm frm2 = new KeyCodeForm(this, null);
                             arrAll = selectKeyCode.Split(new char[] { '★' });
                             cnText += arrAll[0];
@@ -288,8 +287,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                             cnText +=Properties.Resources.str_gl+"：" + data[6].ToString();
                             break;
                         case 0x03://多媒体
-                            BaseKeyForm.isSearchKey = true;
-                            BaseKeyForm.selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + ","+ Convert.ToString(data[5], 16).PadLeft(2, '0') +","+ Convert.ToString(data[6], 16).PadLeft(2, '0');
+                            base.isSearchKey = true;
+                            base.selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + ","+ Convert.ToString(data[5], 16).PadLeft(2, '0') +","+ Convert.ToString(data[6], 16).PadLeft(2, '0');
                             KeyMediaForm frm5 = new KeyMediaForm(this);
                             string[] element = selectMediaCode.Split(new char[] { '★' });
                             cnText = element[0];
@@ -309,8 +308,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 {
                                     break;
                                 }
-                                BaseKeyForm.isSearchKey = true;
-                                BaseKeyForm.selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
+                                base.isSearchKey = true;
+                                base.selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
                                 KeyCodeForm frm3 = new KeyCodeForm(this, null);
                                 arrAll = selectKeyCode.Split(new char[] { '★' });
                                 KeyValue keyValue = new KeyValue();
@@ -321,23 +320,23 @@ namespace HID_SIMPLE.DeviceConfigForm
                     switch (data[1])
                     {
                         case 0x01:
-                            sendData_list[0] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(BaseKeyForm.KeyboardID), 16), 1);
+                            sendData_list[0] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
                             btn_key1.Text = cnText;
                             break;
                         case 0x02:
-                            sendData_list[1] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(BaseKeyForm.KeyboardID), 16), 1);
+                            sendData_list[1] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
                             btn_key2.Text = cnText;
                             break;
                         case 0x03:
-                            sendData_list[2] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(BaseKeyForm.KeyboardID), 16), 1);
+                            sendData_list[2] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
                             btn_key3.Text = cnText;
                             break;
                         case 0x04:
-                            sendData_list[3] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(BaseKeyForm.KeyboardID), 16), 1);
+                            sendData_list[3] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
                             btn_key4.Text = cnText;
                             break;
                         case 0x05:
-                            sendData_list[4] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(BaseKeyForm.KeyboardID), 16), 1);
+                            sendData_list[4] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
                             btn_key5.Text = cnText;
                             break;
                     }
@@ -626,7 +625,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
                 // Names must be unique per keyboard ID. The update check excludes the row's own id
                 // so a profile can keep its name.
-                int count = Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", this.txt_configName.Text), new SQLiteParameter("@KeyboardID", BaseKeyForm.KeyboardID)));
+                int count = Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", this.txt_configName.Text), new SQLiteParameter("@KeyboardID", base.KeyboardID)));
                 if (count > 0)
                 {
                     DSkinMessageBox.Show(Properties.Resources.ts_mcycz);
@@ -637,7 +636,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                      sql = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
                     SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbCode), new SQLiteParameter("@configName", this.txt_configName.Text),
-                        new SQLiteParameter("@KeyboardID", BaseKeyForm.KeyboardID),new SQLiteParameter("@yclist",yclist),new SQLiteParameter("@customColor",customCol));
+                        new SQLiteParameter("@KeyboardID", base.KeyboardID),new SQLiteParameter("@yclist",yclist),new SQLiteParameter("@customColor",customCol));
                     DSkinMessageBox.Show(Properties.Resources.ts_bccg);
                     this.txt_configName.Text = "";
                     this.txt_configName.Focus();
@@ -706,7 +705,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // view being unsorted and unfiltered so rows line up.
                 string strid = this.dv_config.ToTable().Rows[index]["id"].ToString();
                 string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
-                int count = Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", this.txt_configName.Text), new SQLiteParameter("@KeyboardID", BaseKeyForm.KeyboardID), new SQLiteParameter("@id", strid)));
+                int count = Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", this.txt_configName.Text), new SQLiteParameter("@KeyboardID", base.KeyboardID), new SQLiteParameter("@id", strid)));
                 if (count > 0)
                 {
                     DSkinMessageBox.Show(Properties.Resources.ts_mcycz);
@@ -717,7 +716,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                     sql = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
                     SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbCode), new SQLiteParameter("@configName", this.txt_configName.Text),
-                        new SQLiteParameter("@KeyboardID", BaseKeyForm.KeyboardID),new SQLiteParameter("@yclist",yclist),new SQLiteParameter("@customColor",customCol), new SQLiteParameter("@id", strid));
+                        new SQLiteParameter("@KeyboardID", base.KeyboardID),new SQLiteParameter("@yclist",yclist),new SQLiteParameter("@customColor",customCol), new SQLiteParameter("@id", strid));
                     DSkinMessageBox.Show(Properties.Resources.ts_bccg);
                     this.txt_configName.Text = "";
                     this.txt_configName.Focus();
@@ -777,7 +776,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 // Each stored row is given the data length byte in front so handleConfig treats it
                 // like a device key report and redraws the button text.
-                string senddata = buding.KeyIDToDataLen(BaseKeyForm.KeyboardID) + "," + item;
+                string senddata = buding.KeyIDToDataLen(base.KeyboardID) + "," + item;
                 byte[] datalist = StrHelper.HexStringToBytes(senddata);
                 this.sendData_list.Add(item);
                 handleConfig(datalist);

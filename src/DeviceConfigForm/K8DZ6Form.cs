@@ -1,5 +1,4 @@
 using DSkin.Controls;
-using DSkin.Core;
 using DSkin.DirectUI;
 using DSkin.Forms;
 using HID_SIMPLE.CLS;
