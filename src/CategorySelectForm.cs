@@ -42,7 +42,7 @@ namespace HID_SIMPLE
                     // Image.FromFile throws if the picture is missing under the rc folder next to
                     // the executable. That exception escapes the constructor, and the dialog is
                     // never created.
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\1K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/1K.jpg");
                     // The Tag must match a case label in btn1_MouseClick exactly, including case,
                     // or the click is ignored.
                     device.btn1.Tag = "1k";
@@ -51,56 +51,56 @@ namespace HID_SIMPLE
                 if (name == "2" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "2" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\2K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/2K.jpg");
                     device.btn1.Tag = "2k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == "3" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "3" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\3K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/3K.jpg");
                     device.btn1.Tag = "3k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == "4" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "4" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\4K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/4K.jpg");
                     device.btn1.Tag = "4k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == "5" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "5" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\5K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/5K.jpg");
                     device.btn1.Tag = "5k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == "6" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "6" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\6K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/6K.jpg");
                     device.btn1.Tag = "6k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == "7" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "7" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\7K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/7K.jpg");
                     device.btn1.Tag = "7k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == "8" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "8" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\8K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/8K.jpg");
                     device.btn1.Tag = "8k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == "9" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "9" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\9K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/9K.jpg");
                     device.btn1.Tag = "9k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
@@ -110,14 +110,14 @@ namespace HID_SIMPLE
                 if (name == "12" + Properties.Resources.str_jxjp)
                 {
                     device.lab1.Text = "12" + Properties.Resources.str_jxjp;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\12K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/12K.jpg");
                     device.btn1.Tag = "12k";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == Properties.Resources.str_dxnsb)
                 {
                     device.lab1.Text = Properties.Resources.str_dxnsb;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\DXN.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/DXN.jpg");
                     device.btn1.Tag = "dxn";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
@@ -126,21 +126,21 @@ namespace HID_SIMPLE
                 if (name == Properties.Resources.str_7Kwd)
                 {
                     device.lab1.Text = Properties.Resources.str_7Kwd;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\7K.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/7K.jpg");
                     device.btn1.Tag = "7kwd";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == Properties.Resources.str_fxj)
                 {
                     device.lab1.Text = Properties.Resources.str_fxj;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\FXJ.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/FXJ.jpg");
                     device.btn1.Tag = "fxj";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
                 if (name == Properties.Resources.str_jtkgKey)
                 {
                     device.lab1.Text = Properties.Resources.str_jtkgKey;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\JT.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/JT.jpg");
                     device.btn1.Tag = "jt";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
@@ -149,7 +149,7 @@ namespace HID_SIMPLE
                 if (name == Properties.Resources.str_4KCC)
                 {
                     device.lab1.Text = Properties.Resources.str_4KCC;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\4Kside-insert.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/4Kside-insert.jpg");
                     device.btn1.Tag = "4kcc";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
@@ -158,7 +158,7 @@ namespace HID_SIMPLE
                 if (name == Properties.Resources.str_2Kmini)
                 {
                     device.lab1.Text = Properties.Resources.str_2Kmini;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\2Kmini.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/2Kmini.jpg");
                     device.btn1.Tag = "2kMini";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
@@ -166,7 +166,7 @@ namespace HID_SIMPLE
                 if (name == Properties.Resources.str_2KPlus)
                 {
                     device.lab1.Text = Properties.Resources.str_2KPlus;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\2KPlus.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/2KPlus.jpg");
                     device.btn1.Tag = "2kPlus";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
@@ -174,7 +174,7 @@ namespace HID_SIMPLE
                 if (name == Properties.Resources.str_3KPlus)
                 {
                     device.lab1.Text = Properties.Resources.str_3KPlus;
-                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "\\rc\\3KPlus.jpg");
+                    device.pic1.BackgroundImage = Image.FromFile(Application.StartupPath + "/rc/3KPlus.jpg");
                     device.btn1.Tag = "3kPlus";
                     device.btn1.MouseClick += new EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(btn1_MouseClick);
                 }
