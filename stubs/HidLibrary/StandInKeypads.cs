@@ -16,18 +16,18 @@ namespace HidLibrary
     {
         private static readonly Dictionary<string, StandInKeypad> known = new Dictionary<string, StandInKeypad>();
 
-        /// <summary>Product id of vendor 8808: key count, record length, lighting.</summary>
+        /// <summary>Product id of vendor 8808: key count, record length, lighting reply (0 for none).</summary>
         private static readonly Dictionary<int, int[]> models8808 = new Dictionary<int, int[]>
         {
-            { 0x6600, new[] { 1, 0x35, 1 } }, { 0x6601, new[] { 2, 0x35, 1 } }, { 0x6602, new[] { 2, 0x35, 1 } },
-            { 0x6603, new[] { 3, 0x12, 1 } }, { 0x6604, new[] { 4, 0x12, 1 } }, { 0x6605, new[] { 5, 0x12, 1 } },
-            { 0x6606, new[] { 6, 0x12, 1 } }, { 0x6607, new[] { 7, 0x12, 0 } }, { 0x6608, new[] { 7, 0x11, 1 } },
-            { 0x6609, new[] { 8, 0x0f, 1 } }, { 0x660a, new[] { 9, 0x0d, 1 } }, { 0x660b, new[] { 12, 0x0a, 1 } },
-            { 0x660c, new[] { 5, 0x12, 1 } }, { 0x660d, new[] { 5, 0x12, 1 } }, { 0x660e, new[] { 6, 0x12, 1 } },
-            { 0x660f, new[] { 1, 0x35, 0 } }, { 0x6610, new[] { 4, 0x12, 1 } }, { 0x6611, new[] { 4, 0x12, 1 } },
-            { 0x6612, new[] { 10, 0x0a, 1 } }, { 0x6613, new[] { 7, 0x10, 1 } }, { 0x6614, new[] { 7, 0x10, 1 } },
-            { 0x6615, new[] { 4, 0x12, 1 } }, { 0x6616, new[] { 5, 0x12, 1 } }, { 0x6617, new[] { 8, 0x0c, 1 } },
-            { 0x6618, new[] { 3, 0x12, 1 } },
+            { 0x6600, new[] { 1, 0x35, 0x208 } }, { 0x6601, new[] { 2, 0x35, 0x208 } }, { 0x6602, new[] { 2, 0x35, 0x208 } },
+            { 0x6603, new[] { 3, 0x12, 0x208 } }, { 0x6604, new[] { 4, 0x12, 0x208 } }, { 0x6605, new[] { 5, 0x12, 0x208 } },
+            { 0x6606, new[] { 6, 0x12, 0x208 } }, { 0x6607, new[] { 7, 0x12, 0 } }, { 0x6608, new[] { 7, 0x11, 0x208 } },
+            { 0x6609, new[] { 8, 0x0f, 0x263 } }, { 0x660a, new[] { 9, 0x0d, 0x263 } }, { 0x660b, new[] { 12, 0x0a, 0x263 } },
+            { 0x660c, new[] { 5, 0x12, 0x208 } }, { 0x660d, new[] { 5, 0x12, 0x308 } }, { 0x660e, new[] { 6, 0x12, 0x308 } },
+            { 0x660f, new[] { 1, 0x35, 0 } }, { 0x6610, new[] { 4, 0x12, 0x208 } }, { 0x6611, new[] { 4, 0x12, 0x208 } },
+            { 0x6612, new[] { 10, 0x0a, 0x263 } }, { 0x6613, new[] { 7, 0x10, 0x308 } }, { 0x6614, new[] { 7, 0x10, 0x263 } },
+            { 0x6615, new[] { 4, 0x12, 0x208 } }, { 0x6616, new[] { 5, 0x12, 0x208 } }, { 0x6617, new[] { 8, 0x0c, 0x263 } },
+            { 0x6618, new[] { 3, 0x12, 0x208 } },
         };
 
         internal static List<StandInKeypad> Plugged()
@@ -64,7 +64,7 @@ namespace HidLibrary
             if (vid == 0x8808)
             {
                 int[] m = models8808[pid];
-                keypad = new StandInKeypad(vid, pid, index, m[0], m[1], m[2] == 1 ? "0208" : "none");
+                keypad = new StandInKeypad(vid, pid, index, m[0], m[1], m[2] == 0 ? "none" : m[2].ToString("x4"));
             }
             else
             {
@@ -82,6 +82,7 @@ namespace HidLibrary
         private readonly List<HidDevice> handles = new List<HidDevice>();
         private readonly int recordLength;
         private readonly int keys;
+        private readonly string light;
 
         internal StandInKeypad(int vid, int pid, int index, int keys, int recordLength, string light)
         {
@@ -89,6 +90,7 @@ namespace HidLibrary
             ProductId = pid;
             this.keys = keys;
             this.recordLength = recordLength;
+            this.light = light;
             string instance = "7&" + (0x1a2b3c + index).ToString("x6") + "&0&0000";
             Paths = new[] { "00", "03" }.Select(mi => string.Format(
                 @"\\?\hid#vid_{0:x4}&pid_{1:x4}&mi_{2}#{3}#{{4d1e55b2-f16f-11cf-88cb-001111000030}}",
@@ -146,7 +148,11 @@ namespace HidLibrary
             }
             else if (cmd == 0x57 && payload.Length == 2)
             {
-                Store(new byte[] { 2, 0x08, payload[1] });
+                Store(new byte[] { 2, (byte)(light == "0263" ? 0x63 : 0x08), payload[1] });
+            }
+            else if (cmd == 0x57 && payload.Length == 3)
+            {
+                Store(new byte[] { 3, 0x08, payload[1], payload[2] });
             }
             else if (cmd >= 0x58 && cmd <= 0x5f && payload.Length == 3)
             {

@@ -111,7 +111,7 @@ namespace HID_SIMPLE.Tests
         public static void Call(object target, string handler, object e = null)
         {
             target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public)
-                .Invoke(target, new[] { null, e ?? EventArgs.Empty });
+                .Invoke(target, new[] { null, e });
         }
 
         /// <summary>
