@@ -170,6 +170,8 @@ namespace DSkin.Controls
 
     public class DSkinDropDown : ToolStripDropDown
     {
+        /// <summary>Kept apart from the toolkit's: the stand-in combo box never shows this list.</summary>
+        public new ToolStripLayoutStyle LayoutStyle { get; set; }
         public Color BorderColor { get; set; }
         public bool Resizable { get; set; }
         public Color ResizeGridColor { get; set; }

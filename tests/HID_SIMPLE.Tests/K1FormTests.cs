@@ -21,15 +21,6 @@ namespace HID_SIMPLE.Tests
             return form;
         }
 
-        /// <summary>Opens KeyConfig from the key button and picks the keyboard key with this Tag.</summary>
-        private static void GiveKey(Form form, string keyTag)
-        {
-            Ui.When<KeyConfig>(kc => Ui.Find<DSkinButton>(kc, "btn_key").PerformClick());
-            Ui.When<KeyCodeForm>(kf => kf.Controls.OfType<DSkinButton>().First(b => (string)b.Tag == keyTag).PerformClick());
-            Ui.When<KeyConfig>(kc => Ui.Find<DSkinButton>(kc, "btn_ok").PerformClick());
-            Ui.Find<DSkinButton>(form, "btn_key1").PerformClick();
-        }
-
         [Fact]
         public void ReadsTheKeypadAndAKeyGivenAndSavedIsWhatTheKeypadThenAnswers()
         {
@@ -40,7 +31,7 @@ namespace HID_SIMPLE.Tests
                 DSkinButton key1 = Ui.Find<DSkinButton>(form, "btn_key1");
                 Assert.Equal(Resources.str_aj + "1: " + Resources.str_empty, key1.Text);
 
-                GiveKey(form, "04");
+                Ui.GiveKey(form, "btn_key1", "04");
                 Assert.Equal(Resources.str_jp + ":A", key1.Text);
                 Assert.Equal(0, Ui.Pending);
 
@@ -61,6 +52,7 @@ namespace HID_SIMPLE.Tests
             Ui.Run(() =>
             {
                 K1Form form = new K1Form("not plugged");
+                form.Show();
                 DSkinButton key1 = Ui.Find<DSkinButton>(form, "btn_key1");
                 string first = null, second = null;
 
@@ -124,7 +116,7 @@ namespace HID_SIMPLE.Tests
                 DSkinTextBox configName = Ui.Find<DSkinTextBox>(form, "txt_configName");
                 DSkinButton key1 = Ui.Find<DSkinButton>(form, "btn_key1");
 
-                GiveKey(form, "05");
+                Ui.GiveKey(form, "btn_key1", "05");
                 configName.Text = name;
                 Ui.Answer(DialogResult.OK);
                 Ui.Find<DSkinButton>(form, "btn_config_save").PerformClick();
@@ -132,7 +124,7 @@ namespace HID_SIMPLE.Tests
                     .FirstOrDefault(r => ((System.Data.DataRowView)r.DataBoundItem)["configName"].ToString() == name);
                 Assert.NotNull(row());
 
-                GiveKey(form, "04");
+                Ui.GiveKey(form, "btn_key1", "04");
                 Assert.Equal(Resources.str_jp + ":A", key1.Text);
                 grid.ClearSelection();
                 row().Selected = true;

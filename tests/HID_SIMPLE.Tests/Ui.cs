@@ -20,6 +20,7 @@ namespace HID_SIMPLE.Tests
     {
         private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         private static readonly List<KeyValuePair<Type, Action<Form>>> answers = new List<KeyValuePair<Type, Action<Form>>>();
+        private static Exception answerError;
 
         static Ui()
         {
@@ -48,6 +49,8 @@ namespace HID_SIMPLE.Tests
                     catch (Exception ex) { error = ex; }
                     finally
                     {
+                        error = answerError ?? error;
+                        answerError = null;
                         answers.Clear();
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) Dispose(f);
                         done.Set();
@@ -96,9 +99,30 @@ namespace HID_SIMPLE.Tests
                     : next.Key.IsInstanceOfType(f) && f.Visible;
                 if (!match) continue;
                 answers.RemoveAt(0);
-                f.BeginInvoke(new Action(() => next.Value(f)));
+                f.BeginInvoke(new Action(() =>
+                {
+                    // A failing answer closes its form, so the test ends instead of waiting.
+                    try { next.Value(f); }
+                    catch (Exception ex)
+                    {
+                        answerError = answerError ?? ex;
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                }));
                 return;
             }
+        }
+
+        /// <summary>
+        /// Opens KeyConfig from a key button and gives the key the keyboard key with this Tag
+        /// (two-digit hex usage id), through KeyCodeForm.
+        /// </summary>
+        public static void GiveKey(Form form, string keyButton, string keyTag)
+        {
+            When<CommonKeyForm.KeyConfig>(kc => Find<DSkin.Controls.DSkinButton>(kc, "btn_key").PerformClick());
+            When<CommonKeyForm.KeyCodeForm>(kf => kf.Controls.OfType<DSkin.Controls.DSkinButton>().First(b => (string)b.Tag == keyTag).PerformClick());
+            When<CommonKeyForm.KeyConfig>(kc => Find<DSkin.Controls.DSkinButton>(kc, "btn_ok").PerformClick());
+            Find<DSkin.Controls.DSkinButton>(form, keyButton).PerformClick();
         }
 
         /// <summary>A control of the form by its designer name.</summary>
