@@ -16,7 +16,10 @@ namespace HidLibrary
     {
         private static readonly Dictionary<string, StandInKeypad> known = new Dictionary<string, StandInKeypad>();
 
-        /// <summary>Product id of vendor 8808: key count, record length, lighting reply (0 for none).</summary>
+        /// <summary>
+        /// Product id of vendor 8808: key count, record length, lighting reply (0 for none). Another
+        /// product id is a keypad with no keys.
+        /// </summary>
         private static readonly Dictionary<int, int[]> models8808 = new Dictionary<int, int[]>
         {
             { 0x6600, new[] { 1, 0x35, 0x208 } }, { 0x6601, new[] { 2, 0x35, 0x208 } }, { 0x6602, new[] { 2, 0x35, 0x208 } },
@@ -63,8 +66,13 @@ namespace HidLibrary
             StandInKeypad keypad;
             if (vid == 0x8808)
             {
-                int[] m = models8808[pid];
+                int[] m;
+                if (!models8808.TryGetValue(pid, out m)) m = new[] { 0, 0x12, 0 };
                 keypad = new StandInKeypad(vid, pid, index, m[0], m[1], m[2] == 0 ? "none" : m[2].ToString("x4"));
+            }
+            else if (vid == 0x1189)
+            {
+                keypad = new StandInKeypad(vid, pid, index, 8, 0x15, "none");
             }
             else
             {
