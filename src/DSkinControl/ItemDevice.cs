@@ -19,9 +19,9 @@ namespace HID_SIMPLE.DSkinControl
         {
             this.devicePath = devicePath;
             Size = new Size(200, 300);
-            pic1.Bounds = new Rectangle(10, 10, 180, 200);
+            pic1.Bounds = new Rectangle(10, 10, 180, 180);
             pic1.BackgroundImageLayout = ImageLayout.Zoom;
-            lab1.Bounds = new Rectangle(10, 215, 180, 30);
+            lab1.Bounds = new Rectangle(10, 195, 180, 50);
             btn1.Bounds = new Rectangle(40, 252, 120, 36);
             btn1.Text = "OK";
             Controls.Add(pic1);
