@@ -23,6 +23,8 @@ namespace HID_SIMPLE.CommonKeyForm
         /// <summary>Media key chosen in KeyMediaForm, as "name★xx,xx,xx,xx".</summary>
         private string mediaCode = "";
         private List<KeyValue> keyList = new List<KeyValue>();
+        /// <summary>These keypads' keys hold only a key sequence, right after the key number.</summary>
+        private bool sequenceOnly;
 
         public KeyConfig(BaseKeyForm bkf)
         {
@@ -33,8 +35,8 @@ namespace HID_SIMPLE.CommonKeyForm
                 cbo_mouse.Items.Add(new DSkin.DirectUI.DuiLabel { Text = buding.MouseIndexToName(i) });
             }
             cbo_mouse.SelectedIndex = 1;
-            // This keypad's keys hold only a key sequence.
-            if (bkf.KeyboardID == "10KDZ1")
+            sequenceOnly = bkf.KeyboardID == "10KDZ1" || bkf.KeyboardID == "8KDZ6";
+            if (sequenceOnly)
             {
                 rb_keyboard.Enabled = rb_mouse.Enabled = rb_media.Enabled = false;
                 rb_sequence.Checked = true;
@@ -109,7 +111,7 @@ namespace HID_SIMPLE.CommonKeyForm
         {
             List<byte> record = new List<byte>();
             record.Add((byte)(bkf.selectIndex + 1));
-            if (bkf.KeyboardID == "10KDZ1")
+            if (sequenceOnly)
             {
                 foreach (KeyValue kv in keyList) record.Add(Convert.ToByte(kv.KeyCodeData, 16));
             }

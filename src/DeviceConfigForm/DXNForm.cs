@@ -73,6 +73,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     ss += ",00";
                 }
                 sendData_list.Add(ss);
+                yc_list.Add(0);
             }
             getConfigList();
             t_hid = new Thread(t_handHID);
