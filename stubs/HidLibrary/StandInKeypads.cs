@@ -1,10 +1,11 @@
 // Stand-in keypads: the USB keypads themselves, which a test machine does not have.
 // STANDIN_KEYPADS lists the plugged ones, separated by ';':
-//   vid:pid               a keypad the program tells apart by product id, e.g. 8808:6601
+//   vid:pid               a keypad the program tells apart by product id, e.g. 8808:6601 or 1189:8834
 //   413d:pid:keys:light   a keypad found by probing; light is none, 0208, 0263 or 0308
 // ":nowrite" after an entry makes a keypad that takes no write.
 // A keypad keeps what is written to it for the life of the process and answers the read
-// request (0x55) with one input report per stored record.
+// request (0x55) with one input report per stored record; 1189:8834 answers fa 08 layer with
+// its keys of that layer.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -91,6 +92,8 @@ namespace HidLibrary
         private readonly int recordLength;
         private readonly int keys;
         private readonly string light;
+        /// <summary>Vendor 1189: 64-byte reports with report id 3 and no length byte, keys in two layers.</summary>
+        private readonly bool layered;
 
         internal StandInKeypad(int vid, int pid, int index, int keys, int recordLength, string light)
         {
@@ -99,12 +102,19 @@ namespace HidLibrary
             this.keys = keys;
             this.recordLength = recordLength;
             this.light = light;
+            layered = vid == 0x1189;
             string instance = "7&" + (0x1a2b3c + index).ToString("x6") + "&0&0000";
             Paths = new[] { "00", "03" }.Select(mi => string.Format(
                 @"\\?\hid#vid_{0:x4}&pid_{1:x4}&mi_{2}#{3}#{{4d1e55b2-f16f-11cf-88cb-001111000030}}",
                 vid, pid, mi, instance)).ToArray();
             for (int i = 1; i <= keys; i++)
             {
+                if (layered)
+                {
+                    // fa key layer 01 delay-lo delay-hi 00 00 00 count: a blank key holds no codes.
+                    for (byte layer = 1; layer <= 2; layer++) StoreLayered(new byte[] { 0xfa, (byte)i, layer, 1, 0, 0, 0, 0, 0, 0 });
+                    continue;
+                }
                 byte[] key = new byte[recordLength + 1];
                 key[0] = (byte)recordLength;
                 key[1] = (byte)i;
@@ -136,6 +146,12 @@ namespace HidLibrary
             lock (records) records[record[0] << 8 | record[1]] = record;
         }
 
+        /// <summary>Stores a key record of a layered keypad under its layer and key.</summary>
+        private void StoreLayered(byte[] record)
+        {
+            lock (records) records[record[2] << 8 | record[1]] = record;
+        }
+
         private void Reply(byte[] record)
         {
             lock (handles) foreach (HidDevice h in handles) h.Deliver(record);
@@ -145,6 +161,11 @@ namespace HidLibrary
         internal bool Receive(byte reportId, byte[] data)
         {
             if (!TakesWrites) return false;
+            if (layered)
+            {
+                if (reportId == 3) ReceiveLayered(data);
+                return true;
+            }
             byte[] payload = data.Skip(1).Take(data[0]).ToArray();
             if (payload.Length == 0) return true;
             byte cmd = payload[0];
@@ -166,15 +187,46 @@ namespace HidLibrary
             {
                 Store(new byte[] { 3, cmd, payload[1], payload[2] });
             }
-            else if (cmd == 0x70 && payload.Length == 4)
+            else if (cmd == 0x70 && (payload.Length == 4 || payload.Length == 7))
             {
                 Store(new byte[] { 4, 0x64, payload[1], payload[2], payload[3] });
+                // A second colour (second lighting effect) is answered as 04 65 g r b.
+                if (payload.Length == 7) Store(new byte[] { 4, 0x65, payload[4], payload[5], payload[6] });
+            }
+            else if (cmd == 0x71 && payload.Length == 10)
+            {
+                // Three colours g r b are answered as 05 64, 06 64 and 07 64.
+                for (int i = 0; i < 3; i++)
+                {
+                    Store(new byte[] { (byte)(5 + i), 0x64, payload[1 + 3 * i], payload[2 + 3 * i], payload[3 + 3 * i] });
+                }
             }
             else if (payload.Length == recordLength && cmd >= 1 && cmd <= keys)
             {
                 Store(data.Take(recordLength + 1).ToArray());
             }
             return true;
+        }
+
+        /// <summary>
+        /// Takes one report of a layered keypad: fa 08 layer answers the layer's keys;
+        /// fd key layer 01 delay-lo delay-hi 00 00 00 count, then 00 code per code, stores the
+        /// key, answered back the same with fa first.
+        /// </summary>
+        private void ReceiveLayered(byte[] data)
+        {
+            if (data[0] == 0xfa && data[1] == 0x08)
+            {
+                List<byte[]> all;
+                lock (records) all = records.Where(r => r.Key >> 8 == data[2]).Select(r => r.Value).ToList();
+                foreach (byte[] r in all) Reply(r);
+            }
+            else if (data[0] == 0xfd && data[1] >= 1 && data[1] <= keys)
+            {
+                byte[] record = data.ToArray();
+                record[0] = 0xfa;
+                StoreLayered(record);
+            }
         }
     }
 }
