@@ -224,7 +224,6 @@ namespace DSkin.DirectUI
 
     public class DuiLabel : DuiBaseControl
     {
-        public bool AutoSize { get; set; }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

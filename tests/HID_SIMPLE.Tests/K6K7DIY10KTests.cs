@@ -75,25 +75,10 @@ namespace HID_SIMPLE.Tests
                 Assert.Equal(0, Ui.Pending);
             });
 
-            List<byte[]> replies = Read(path);
+            List<byte[]> replies = Ui.Read(path);
             Assert.Contains(replies, r => r[0] == 0x12 && r[1] == 1 && r[2] == 1 && r[4] == 0x04);
             Assert.DoesNotContain(replies, r => r[0] == 2 || r[0] == 4);
         }
 
-        /// <summary>What the keypad answers to the read request (0x55), as a screen reads it.</summary>
-        private static List<byte[]> Read(string path)
-        {
-            List<byte[]> replies = new List<byte[]>();
-            HidDevice device = HidDevices.GetDevice(path);
-            device.OpenDevice();
-            ReadReportCallback onReport = null;
-            onReport = r => { lock (replies) replies.Add(r.Data); device.ReadReport(onReport); };
-            device.ReadReport(onReport);
-            HidReport report = device.CreateReport();
-            report.Data = new byte[] { 1, 0x55 };
-            Assert.True(device.WriteReport(report, 500));
-            Thread.Sleep(300);
-            lock (replies) return new List<byte[]>(replies);
-        }
     }
 }

@@ -82,21 +82,6 @@ namespace HID_SIMPLE.Tests
             Assert.Equal(0, Ui.Pending);
         }
 
-        /// <summary>What the keypad answers to the read request (0x55).</summary>
-        private static List<byte[]> Read(string path)
-        {
-            List<byte[]> replies = new List<byte[]>();
-            HidDevice device = HidDevices.GetDevice(path);
-            device.OpenDevice();
-            ReadReportCallback onReport = null;
-            onReport = r => { lock (replies) replies.Add(r.Data); device.ReadReport(onReport); };
-            device.ReadReport(onReport);
-            HidReport report = device.CreateReport();
-            report.Data = new byte[] { 1, 0x55 };
-            Assert.True(device.WriteReport(report, 500));
-            Thread.Sleep(300);
-            lock (replies) return new List<byte[]>(replies);
-        }
 
         [Theory]
         [InlineData("5K", "8808:6605", 5)]
@@ -196,7 +181,7 @@ namespace HID_SIMPLE.Tests
                 Assert.Equal(entry, Ui.Find<DSkinComboBox>(again, "cbo_RGB").SelectedIndex);
             });
 
-            Assert.Contains(Read(path), r => r[0] == 2 && r[1] == lightingRecord && r[2] == 0x0c);
+            Assert.Contains(Ui.Read(path), r => r[0] == 2 && r[1] == lightingRecord && r[2] == 0x0c);
         }
 
         /// <summary>
@@ -219,7 +204,7 @@ namespace HID_SIMPLE.Tests
                 Save(form);
             });
 
-            Assert.Contains(Read(path), r => r[0] == 0x10 && r[1] == 2 && r[2] == 0x05 && r[3] == 0x04 && r[4] == 0);
+            Assert.Contains(Ui.Read(path), r => r[0] == 0x10 && r[1] == 2 && r[2] == 0x05 && r[3] == 0x04 && r[4] == 0);
         }
     }
 }

@@ -151,6 +151,22 @@ namespace HID_SIMPLE.Tests
             return HidDevices.Enumerate(vid).Select(d => d.DevicePath).Last(p => p.Contains(mi));
         }
 
+        /// <summary>What the keypad answers to the read request (0x55), as a screen reads it.</summary>
+        public static List<byte[]> Read(string path)
+        {
+            List<byte[]> replies = new List<byte[]>();
+            HidDevice device = HidDevices.GetDevice(path);
+            device.OpenDevice();
+            ReadReportCallback onReport = null;
+            onReport = r => { lock (replies) replies.Add(r.Data); device.ReadReport(onReport); };
+            device.ReadReport(onReport);
+            HidReport report = device.CreateReport();
+            report.Data = new byte[] { 1, 0x55 };
+            Assert.True(device.WriteReport(report, 500));
+            Thread.Sleep(300);
+            lock (replies) return new List<byte[]>(replies);
+        }
+
         /// <summary>Closes a screen without its FormClosing ending the process.</summary>
         public static void Dispose(Form f)
         {
