@@ -53,6 +53,10 @@ namespace HID_SIMPLE.Tests
                         answerError = null;
                         answers.Clear();
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) Dispose(f);
+                        // The closed screens' fonts are finalized here rather than at the test host's
+                        // exit, where libgdiplus may free a font twice and crash the host.
+                        GC.Collect();
+                        GC.WaitForPendingFinalizers();
                         done.Set();
                     }
                 });
