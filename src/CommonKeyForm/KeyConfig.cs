@@ -39,6 +39,8 @@ namespace HID_SIMPLE.CommonKeyForm
             if (sequenceOnly)
             {
                 rb_keyboard.Enabled = rb_mouse.Enabled = rb_media.Enabled = false;
+                btn_modifier.Enabled = btn_key.Enabled = btn_media.Enabled = cbo_mouse.Enabled = false;
+                num_x.Enabled = num_y.Enabled = num_wheel.Enabled = false;
                 rb_sequence.Checked = true;
             }
         }
@@ -113,6 +115,7 @@ namespace HID_SIMPLE.CommonKeyForm
             record.Add((byte)(bkf.selectIndex + 1));
             if (sequenceOnly)
             {
+                if (keyList.Count == 0) return;
                 foreach (KeyValue kv in keyList) record.Add(Convert.ToByte(kv.KeyCodeData, 16));
             }
             else if (rb_keyboard.Checked)
@@ -126,9 +129,9 @@ namespace HID_SIMPLE.CommonKeyForm
             {
                 record.Add(2);
                 record.Add((byte)buding.IndexToMouse(cbo_mouse.SelectedIndex));
-                record.Add((byte)(sbyte)num_x.Value);
-                record.Add((byte)(sbyte)num_y.Value);
-                record.Add((byte)(sbyte)num_wheel.Value);
+                record.Add((byte)(sbyte)typedValue(num_x));
+                record.Add((byte)(sbyte)typedValue(num_y));
+                record.Add((byte)(sbyte)typedValue(num_wheel));
             }
             else if (rb_media.Checked)
             {
@@ -152,6 +155,15 @@ namespace HID_SIMPLE.CommonKeyForm
 
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        /// <summary>
+        /// What the box shows: under Mono a value typed without Enter is not yet in Value.
+        /// </summary>
+        private static decimal typedValue(NumericUpDown box)
+        {
+            decimal value;
+            return decimal.TryParse(box.Text, out value) ? Math.Max(box.Minimum, Math.Min(box.Maximum, value)) : box.Value;
         }
 
         private void btn_cancel_Click(object sender, EventArgs e)

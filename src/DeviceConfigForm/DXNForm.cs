@@ -276,7 +276,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 0x02:
                             // Mouse entry: data[3] names the action, data[4] and data[5] are shown
                             // as X and Y, and data[6] is shown as the last value.
-                            showKey = Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                            showKey = Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             showKey += "X:" + data[4].ToString() + " ";
                             showKey += "Y:" + data[5].ToString() + " ";
                             showKey += Resources.str_gl + "：" + data[6].ToString();

@@ -279,7 +279,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             }
                         case 2:
                             {
-                                strShow = Properties.Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                                strShow = Properties.Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                                 strShow += "X:" + data[4].ToString() + " ";
                                 strShow += "Y:" + data[5].ToString() + " ";
                                 strShow += Properties.Resources.str_gl + "：" + data[6].ToString();

@@ -287,7 +287,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             selectKeyCode = "";
                             break;
                         case 2:
-                            strKC = Resources.str_sb+":" + buding.MouseIndexToName(data[3]) + " ";
+                            strKC = Resources.str_sb+":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             strKC = strKC + "X:" + data[4].ToString() + " ";
                             strKC = strKC + "Y:" + data[5].ToString() + " ";
                             strKC = strKC + Resources.str_gl+"：" + data[6].ToString() + "";

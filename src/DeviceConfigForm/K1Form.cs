@@ -323,7 +323,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         //鼠标
                         case 2:
                             msg = Properties.Resources.str_sb + ":";
-                            msg += buding.MouseIndexToName(data[3]) + " ";
+                            msg += buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             msg += "X:" + ((int)data[4]).ToString() + " ";
                             msg += "Y:" + ((int)data[5]).ToString() + " ";
                             msg += Properties.Resources.str_gl + "：" + ((int)data[6]).ToString();

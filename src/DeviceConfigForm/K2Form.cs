@@ -254,7 +254,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             selectKeyCode = "";
                             break;
                         case 2://鼠标
-                            keyString = Properties.Resources.str_sb+":"+buding.MouseIndexToName(data[3])+" ";
+                            keyString = Properties.Resources.str_sb+":"+buding.MouseIndexToName(buding.MouseToIndex(data[3]))+" ";
                             keyString += "X:" + data[4].ToString() + " ";
                             keyString += "Y:" + data[5].ToString() + " ";
                             keyString += Properties.Resources.str_gl+"：" + data[6].ToString();

@@ -290,7 +290,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             break;
                         case 0x02:
                             //鼠标：02 6E 02 01 01 00 00 00 00 00 00
-                            s = HID_SIMPLE.Properties.Resources.str_sb + ":"+buding.MouseIndexToName(data[3])+ " ";
+                            s = HID_SIMPLE.Properties.Resources.str_sb + ":"+buding.MouseIndexToName(buding.MouseToIndex(data[3]))+ " ";
                             s += "X:" + data[4].ToString() + " ";
                             s += "Y:" + data[5].ToString() + " ";
                             s += HID_SIMPLE.Properties.Resources.str_gl + "：" + data[6].ToString();

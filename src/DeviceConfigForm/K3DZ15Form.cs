@@ -246,7 +246,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         selectKeyCode = "";
                         break;
                     case 0x02:
-                        keyStr = Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                        keyStr = Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                         keyStr += "X:" + data[4].ToString() + " ";
                         keyStr += "Y:" + data[5].ToString() + " ";
                         keyStr += Resources.str_gl + "：" + data[6].ToString();

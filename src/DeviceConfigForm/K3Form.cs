@@ -297,7 +297,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             selectKeyCode = "";
                             break;
                         case 0x02://鼠标按键
-                            sh = Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                            sh = Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             sh += "X:" + data[4].ToString() + " ";
                             sh += "Y:" + data[5].ToString() + " ";
                             sh += Resources.str_gl + "：" + data[6].ToString();

@@ -273,7 +273,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 0x02://鼠标
                             // Mouse packets show the action name, X, Y and the last byte as raw
                             // decimal values.
-                            showStr = Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                            showStr = Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             showStr = showStr + "X:" + data[4].ToString() + " ";
                             showStr = showStr + "Y:" + data[5].ToString() + " ";
                             showStr = showStr + Resources.str_gl + "：" + data[6].ToString();

@@ -287,7 +287,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             selectKeyCode = "";
                             break;
                         case 0x02:
-                            afterData = Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                            afterData = Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             afterData += "X:" + data[4] + " ";
                             afterData += "Y:" + data[5] + " ";
                             afterData += Resources.str_gl + "：" + data[6];

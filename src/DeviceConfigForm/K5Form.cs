@@ -281,7 +281,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             selectKeyCode = "";
                             break;
                         case 0x02://鼠标
-                            cnText =Properties.Resources.str_sb + ":" + buding.MouseIndexToName(data[3])+" ";
+                            cnText =Properties.Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3]))+" ";
                             cnText += "X:" + data[4].ToString() + " ";
                             cnText += "Y:" + data[5].ToString() + " ";
                             cnText +=Properties.Resources.str_gl+"：" + data[6].ToString();

@@ -269,7 +269,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 0x02:
                             // Mouse records hold the action in data[3], X and Y in data[4] and
                             // data[5], and one more value in data[6].
-                            dataStr = Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                            dataStr = Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             dataStr = dataStr + "X:" + data[4] + " ";
                             dataStr = dataStr + "Y:" + data[5] + " ";
                             dataStr = dataStr + Resources.str_gl + "：" + data[6];

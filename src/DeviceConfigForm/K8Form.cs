@@ -287,7 +287,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 0x02://鼠标事件
                             // A mouse row holds the action index, the X and Y values, and the
                             // wheel value in data[3] to data[6].
-                            keyTypeStr = Properties.Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                            keyTypeStr = Properties.Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             keyTypeStr = keyTypeStr + "X:" + data[4].ToString() + " ";
                             keyTypeStr = keyTypeStr + "Y:" + data[5].ToString() + " ";
                             keyTypeStr = keyTypeStr + Properties.Resources.str_gl + "：" + data[6].ToString();

@@ -360,7 +360,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 						break;
 					}
 					case 2:
-						str = Resources.str_sb + ":" + HID_SIMPLE.CLS.buding.MouseIndexToName(data[3]) + " ";
+						str = Resources.str_sb + ":" + HID_SIMPLE.CLS.buding.MouseIndexToName(HID_SIMPLE.CLS.buding.MouseToIndex(data[3])) + " ";
 						str = str + "X:" + data[4] + " ";
 						str = str + "Y:" + data[5] + " ";
 						str = str + Resources.str_gl + "：" + data[6];

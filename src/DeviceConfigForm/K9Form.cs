@@ -296,7 +296,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             selectKeyCode = "";
                             break;
                         case 0x02://鼠标
-                            key = Resources.str_sb + ":" + HID_SIMPLE.CLS.buding.MouseIndexToName(data[3]) + " ";
+                            key = Resources.str_sb + ":" + HID_SIMPLE.CLS.buding.MouseIndexToName(HID_SIMPLE.CLS.buding.MouseToIndex(data[3])) + " ";
                             key += "X:" + data[4].ToString() + " ";
                             key += "Y:" + data[5].ToString() + " ";
                             key += Resources.str_gl + "：" + data[6].ToString();

@@ -282,7 +282,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             }
                             break;
                         case 0x02:
-                            str = HID_SIMPLE.Properties.Resources.str_sb + ":" + buding.MouseIndexToName(data[3]) + " ";
+                            str = HID_SIMPLE.Properties.Resources.str_sb + ":" + buding.MouseIndexToName(buding.MouseToIndex(data[3])) + " ";
                             str += "X:" + data[4].ToString() + " ";
                             str += "Y:" + data[5].ToString() + " ";
                             str += HID_SIMPLE.Properties.Resources.str_gl + "：" + data[6].ToString();

@@ -76,14 +76,15 @@ namespace HID_SIMPLE.Tests
                 Ui.When<KeyConfig>(kc =>
                 {
                     Ui.Find<DSkinRadioButton>(kc, "rb_mouse").Checked = true;
-                    Ui.Find<DSkinComboBox>(kc, "cbo_mouse").SelectedIndex = 2;
-                    Ui.Find<NumericUpDown>(kc, "num_x").Value = 5;
+                    Ui.Find<DSkinComboBox>(kc, "cbo_mouse").SelectedIndex = 3;
+                    // Typed, with no Enter: the box shows it before its Value holds it.
+                    Ui.Find<NumericUpDown>(kc, "num_x").Text = "9";
                     Ui.Find<NumericUpDown>(kc, "num_wheel").Value = 2;
                     Ui.Find<DSkinButton>(kc, "btn_ok").PerformClick();
                 });
                 key1.PerformClick();
-                Assert.Equal(Resources.str_sb + ":" + Resources.str_RightKey + " X:5 Y:0 " + Resources.str_gl + "：2", key1.Text);
-                Assert.StartsWith("01,02,02,05,00,02", form.sendData_list[0]);
+                Assert.Equal(Resources.str_sb + ":" + Resources.str_MiddleKey + " X:9 Y:0 " + Resources.str_gl + "：2", key1.Text);
+                Assert.StartsWith("01,02,04,09,00,02", form.sendData_list[0]);
 
                 Ui.When<KeyConfig>(kc => Ui.Find<DSkinButton>(kc, "btn_media").PerformClick());
                 Ui.When<KeyMediaForm>(mf => mf.Controls.OfType<DSkinButton>().First(b => (string)b.Tag == "e9,00,00,00").PerformClick());

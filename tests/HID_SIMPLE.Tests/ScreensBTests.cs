@@ -186,7 +186,7 @@ namespace HID_SIMPLE.Tests
 
         /// <summary>
         /// The DZ6 keypad's key holds its sequence from the byte after the key number, and
-        /// KeyConfig offers it nothing but a sequence.
+        /// KeyConfig offers it nothing but a sequence, and OK with none chosen leaves the key as it was.
         /// </summary>
         [Fact]
         public void K8DZ6KeyHoldsOnlyItsSequence()
@@ -196,10 +196,20 @@ namespace HID_SIMPLE.Tests
             {
                 path = Ui.Plug("8808:6614;8808:6614;8808:6614");
                 BaseKeyForm form = Open("8KDZ6", path, 7);
-                bool keyboard = true;
-                Ui.When<KeyConfig>(kc => keyboard = Ui.Find<DSkinRadioButton>(kc, "rb_keyboard").Enabled);
+                string before = form.sendData_list[1];
+                string[] pickers = { "rb_keyboard", "btn_modifier", "btn_key", "rb_mouse", "cbo_mouse", "num_x", "num_y", "num_wheel", "rb_media", "btn_media" };
+                bool usable = true;
+                Ui.When<KeyConfig>(kc =>
+                {
+                    usable = pickers.Any(p => Ui.Find<Control>(kc, p).Enabled);
+                    Ui.Find<DSkinButton>(kc, "btn_ok").PerformClick();
+                    Ui.Find<DSkinButton>(kc, "btn_cancel").PerformClick();
+                });
+                Ui.Find<DSkinButton>(form, "btn_key2").PerformClick();
+                Assert.False(usable);
+                Assert.Equal(before, form.sendData_list[1]);
+
                 GiveSequence(form, "btn_key2", "05", "04");
-                Assert.False(keyboard);
                 Assert.Equal(Resources.str_djhy + "：B A ", Ui.Find<DSkinButton>(form, "btn_key2").Text);
                 Save(form);
             });
