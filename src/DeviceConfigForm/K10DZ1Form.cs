@@ -249,6 +249,11 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// </summary>
         private bool hidSend(byte[] byData)
         {
+            if (this.wDevice == null)
+            {
+                return false;
+            }
+
             var temp = new List<byte>();
 
             temp.AddRange(byData);
