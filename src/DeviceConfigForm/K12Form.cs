@@ -88,12 +88,20 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 if (wDevice == null || !wDevice.IsConnected)
                 {
+                    if (wDevice != null)
+                    {
+                        wDevice.MonitorDeviceEvents = false;
+                        wDevice.Inserted -= new InsertedEventHandler(DeviceAttachedHandler);
+                        wDevice.Removed -= new RemovedEventHandler(DeviceRemovedHandler);
+                        wDevice.CloseDevice();
+                        DeviceRemovedHandler();
+                    }
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {
                         wDevice.OpenDevice();
-                        // Handlers are added on every reconnect, so one device object can get the
-                        // same handler more than once.
+                        // Handlers are added on every reconnect, to the new device object only; the
+                        // previous object is closed and unhooked first.
                         wDevice.Inserted += new InsertedEventHandler(DeviceAttachedHandler);
                         wDevice.Removed += new RemovedEventHandler(DeviceRemovedHandler);
                         wDevice.MonitorDeviceEvents = true;

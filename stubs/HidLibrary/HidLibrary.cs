@@ -68,6 +68,13 @@ namespace HidLibrary
             Keypad.Attach(this);
         }
 
+        /// <summary>Closes this handle: it takes no more reports, and writes through it fail.</summary>
+        public void CloseDevice()
+        {
+            IsOpen = false;
+            Keypad.Detach(this);
+        }
+
         /// <summary>Turned on, it reports the keypad as inserted once, from another thread.</summary>
         public bool MonitorDeviceEvents
         {

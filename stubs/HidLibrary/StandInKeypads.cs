@@ -140,6 +140,11 @@ namespace HidLibrary
             lock (handles) handles.Add(handle);
         }
 
+        internal void Detach(HidDevice handle)
+        {
+            lock (handles) handles.Remove(handle);
+        }
+
         /// <summary>Stores a record under its first two bytes: length and key or setting.</summary>
         private void Store(byte[] record)
         {
