@@ -267,7 +267,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 				// Red means the last state shown was disconnected, so this runs once per
 				// reconnect. It must be checked before the colour turns green below. Auto mode
 				// loads the first preset row and writes it to the device.
-				if (chb_auto.Checked && lab_state.ForeColor == Color.Red)
+				if (chb_auto.Checked && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
 				{
 					dgv_config.Rows[0].Selected = true;
 					dgv_config_CellMouseDoubleClick(dgv_config, null);
@@ -748,6 +748,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 			text = dv_config.ToTable().Rows[index]["RgbData"].ToString();
 			if (!text.Equals(""))
 			{
+				cbo_RGB.Enabled = true;
 				cbo_RGB.SelectedIndex = Convert.ToInt32(text);
 			}
 			else
