@@ -882,6 +882,16 @@ namespace HID_SIMPLE.DeviceConfigForm
 			{
 				cbo_RGB.SelectedIndex = 0;
 			}
+			text = dv_config.ToTable().Rows[index]["yclist"].ToString();
+			if (text != "")
+			{
+				array = text.Split('\n');
+				yc_list.Clear();
+				for (int j = 0; j < array.Length; j++)
+				{
+					yc_list.Add(Convert.ToInt32(array[j]));
+				}
+			}
 			text = dv_config.ToTable().Rows[index]["customColor"].ToString();
 			if (text != "")
 			{
