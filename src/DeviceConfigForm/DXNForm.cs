@@ -142,6 +142,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// </summary>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             byte[] sendBuffer = new byte[byData.Length + 1];
             sendBuffer[0] = (byte)byData.Length;
             Array.Copy(byData, 0, sendBuffer, 1, byData.Length); //数据复制，从1开始，前面的保留数据长度          

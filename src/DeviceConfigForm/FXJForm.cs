@@ -132,6 +132,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// <returns></returns>
         bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             // Prefixes the payload with its own length. For example, {0x55} becomes {0x01, 0x55},
             // and {0x58, 0x01, 0x2C} becomes {0x03, 0x58, 0x01, 0x2C}. The 20 ms pause spaces
             // consecutive writes, and the write gives up after 500 ms, returning false.

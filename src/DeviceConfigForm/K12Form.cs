@@ -132,6 +132,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// <returns></returns>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             // The device expects a length byte in front of the payload. For example, the payload
             // {0x55} goes out as {0x01, 0x55}, and the rest of the report is left to CreateReport.
             byte[] _data = new byte[byData.Length + 1];

@@ -145,6 +145,10 @@ namespace HID_SIMPLE.DeviceConfigForm
 
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             // Every outgoing report starts with its payload length. For example, {0x57, 0x03} is
             // sent as {0x02, 0x57, 0x03}.
             byte[] buffer = new byte[byData.Length + 1];

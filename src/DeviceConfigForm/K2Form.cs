@@ -117,6 +117,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// <returns>返回是否发送成功</returns>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
 
             byte[] tempByData = new byte[byData.Length + 1];
             // The first byte of every report is the payload length, followed by the payload

@@ -128,6 +128,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         //发送命令
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             // Every report starts with a length byte followed by the payload. For example, "55"
             // goes out as [0x01, 0x55].
             byte[] sendData = new byte[byData.Length + 1];

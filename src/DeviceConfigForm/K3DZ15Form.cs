@@ -118,6 +118,10 @@ namespace HID_SIMPLE.DeviceConfigForm
 
         private bool hidSend(byte[] byData)
         {
+            if (this.wDevice == null)
+            {
+                return false;
+            }
             byte[] sendByte = new byte[byData.Length + 1];
             // The report payload starts with a length byte for the command bytes that follow.
             // Example: the single-byte command 0x55 goes out as 01,55.

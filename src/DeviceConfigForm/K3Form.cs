@@ -141,6 +141,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// </summary>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             byte[] dataSend = new byte[byData.Length + 1];
 
             //data[0] -> 单片机8位长度   data[x]->指令

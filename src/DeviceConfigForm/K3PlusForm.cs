@@ -127,6 +127,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// </summary>
         private bool hidSend(byte[] byData)
         {
+            if (this.wDevice == null)
+            {
+                return false;
+            }
             byte[] nsendbuffer2 = new byte[byData.Length + 1];
             nsendbuffer2[0] = (byte)(byData.Length);
             Array.Copy(byData, 0, nsendbuffer2, 1, byData.Length);

@@ -141,6 +141,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         // 向设备发送HID数据
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             // Prefix the payload with its own length, so "55" goes out as 01 55 and a 15-byte key
             // record as 0F followed by the record.
             var data = new byte[byData.Length + 1];

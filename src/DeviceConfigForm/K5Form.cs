@@ -129,6 +129,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// <returns></returns>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             // 第一个字节为数据长度，特别注意
             byte[] data = new byte[byData.Length + 1];
             // Every outgoing report is prefixed with the payload length, so a payload of "55"

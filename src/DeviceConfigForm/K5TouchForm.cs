@@ -136,6 +136,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// </summary>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             byte[] bySend = new byte[byData.Length + 1];
             bySend[0] = (byte)byData.Length;
             Array.Copy(byData, 0, bySend, 1, byData.Length);

@@ -142,6 +142,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// <returns>False when the keypad did not take the report within 500 ms.</returns>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             var data = new byte[byData.Length + 1];
             data[0] = (byte)byData.Length;
             Array.Copy(byData, 0, data, 1, byData.Length);

@@ -137,6 +137,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// </summary>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             byte[] data = new byte[byData.Length + 1];
             data[0] = (byte)byData.Length;
             Array.Copy(byData, 0, data, 1, byData.Length);

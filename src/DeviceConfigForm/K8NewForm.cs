@@ -216,6 +216,10 @@ namespace HID_SIMPLE.DeviceConfigForm
 		/// </summary>
 		private bool hidSend(byte[] byData)
 		{
+			if (wDevice == null)
+			{
+				return false;
+			}
 			byte[] array = new byte[byData.Length + 1];
 			array[0] = (byte)byData.Length;
 			Array.Copy(byData, 0, array, 1, byData.Length);

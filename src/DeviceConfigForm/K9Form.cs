@@ -136,6 +136,10 @@ namespace HID_SIMPLE.DeviceConfigForm
         /// <returns></returns>
         private bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             // Frame the payload with its own length in the first byte, so {0x55} goes out as
             // {0x01, 0x55}.
             byte[] sendData = new byte[byData.Length + 1];

@@ -129,6 +129,10 @@ namespace HID_SIMPLE.DeviceConfigForm
 
         bool hidSend(byte[] byData)
         {
+            if (wDevice == null)
+            {
+                return false;
+            }
             //第一个字节是长度,必须是数组长度加1
             byte[] fData = new byte[byData.Length + 1];
             // Byte 0 holds the payload length and the payload follows from byte 1. For example,
