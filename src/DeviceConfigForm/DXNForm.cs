@@ -108,6 +108,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                 //判断是否在连接状态
                 if (wDevice == null || wDevice.IsConnected == false)
                 {
+                    if (wDevice != null)
+                    {
+                        wDevice.Inserted -= new InsertedEventHandler(DeviceAttachedHandler);
+                        wDevice.Removed -= new RemovedEventHandler(DeviceRemovedHandler);
+                        wDevice.MonitorDeviceEvents = false;
+                        wDevice.CloseDevice();
+                        DeviceRemovedHandler();
+                    }
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {

@@ -93,6 +93,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // reconnects repeatedly collects duplicate subscriptions.
                 if (wDevice == null || (wDevice!=null && !wDevice.IsConnected))
                 {
+                    if (wDevice != null)
+                    {
+                        wDevice.Inserted -= DeviceAttachedHandler;
+                        wDevice.Removed -= DeviceRemovedHandler;
+                        wDevice.MonitorDeviceEvents = false;
+                        wDevice.CloseDevice();
+                        DeviceRemovedHandler();
+                    }
                     wDevice = HidDevices.GetDevice(base.devicePath);
                     if (wDevice != null)
                     {

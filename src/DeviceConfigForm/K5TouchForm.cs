@@ -99,6 +99,14 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 if (wDevice == null || wDevice.IsConnected == false)
                 {
+                    if (wDevice != null)
+                    {
+                        wDevice.Inserted -= new HidLibrary.InsertedEventHandler(DeviceAttachedHandler);
+                        wDevice.Removed -= new RemovedEventHandler(DeviceRemovedHandler);
+                        wDevice.MonitorDeviceEvents = false;
+                        wDevice.CloseDevice();
+                        DeviceRemovedHandler();
+                    }
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {
