@@ -208,7 +208,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // A red label means the previous state was disconnected, so auto mode reapplies
                 // the preset only on that transition. The preset must be loaded before
                 // btn_save_Click, and the grid must hold at least one row.
-                if (chb_auto.Checked && lab_state.ForeColor == Color.Red)
+                if (chb_auto.Checked && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
                 {
                     dgv_config.Rows[0].Selected = true;
                     dgv_config_CellMouseDoubleClick(dgv_config, null);

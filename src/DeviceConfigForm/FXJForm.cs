@@ -200,7 +200,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // Auto mode runs only when the label is still red, which means this is a reattach
                 // after a removal. It then loads the first saved profile and writes it to the
                 // device, so at least one profile must exist.
-                if (chb_auto.Checked && lab_state.ForeColor == System.Drawing.Color.Red)
+                if (chb_auto.Checked && lab_state.ForeColor == System.Drawing.Color.Red && dgv_config.Rows.Count > 0)
                 {
                     dgv_config.Rows[0].Selected = true;
                     dgv_config_CellMouseDoubleClick(dgv_config, null);

@@ -205,12 +205,11 @@ namespace HID_SIMPLE.DeviceConfigForm
                 this.lab_state.Text = Resources.str_ylj;
                 // Auto mode runs only when the state turns from red to connected. Colour is
                 // switched to green afterwards, so the write happens once per reconnect.
-                if (this.chb_auto.Checked && this.lab_state.ForeColor == Color.Red)
+                if (this.chb_auto.Checked && this.lab_state.ForeColor == Color.Red && this.dgv_config.Rows.Count > 0)
                 {
                     //第一个配置客户键值
                     this.dgv_config.Rows[0].Selected = true;
-                    // Loads the first saved setup and writes it to the device. An empty setup list
-                    // throws here.
+                    // Loads the first saved setup and writes it to the device.
                     this.dgv_config_CellMouseDoubleClick(this.dgv_config, null);
                     //写入设备
                     this.btn_save_Click(this.btn_save, null);

@@ -240,7 +240,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     // A red state label means the device was previously disconnected. So the first
                     // stored profile is applied only on the transition to connected, and the label
                     // is turned green after this check.
-                    if (lab_state.ForeColor == System.Drawing.Color.Red)
+                    if (lab_state.ForeColor == System.Drawing.Color.Red && dgv_config.Rows.Count > 0)
                     { 
                         //自动读设备按键及参数内容
                         dgv_config.Rows[0].Selected = true;

@@ -184,11 +184,10 @@ namespace HID_SIMPLE.DeviceConfigForm
             _synccontext.Post(_ =>
             {
                 lab_state.Text = Properties.Resources.str_ylj;
-                if (chb_auto.Checked && lab_state.ForeColor == Color.Red)
+                if (chb_auto.Checked && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
                 {
                     // Auto mode only acts on the change from disconnected (red) to connected, and
-                    // it applies the first preset row. There must be at least one preset row, or
-                    // Rows[0] throws.
+                    // it applies the first preset row, if there is one.
                     dgv_config.Rows[0].Selected = true;
                     Thread.Sleep(100);
                     System.Windows.Forms.Application.DoEvents();

@@ -209,7 +209,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // least one saved preset row.
                 if (chb_auto.Checked)
                 {
-                    if(lab_state.ForeColor == Color.Red)
+                    if(lab_state.ForeColor == Color.Red && this.dgv_config.Rows.Count > 0)
                     {
                         this.dgv_config.Rows[0].Selected = true;
                         dgv_config_CellMouseDoubleClick(dgv_config, null);//先调用导入配置

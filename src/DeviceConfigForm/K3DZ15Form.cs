@@ -182,7 +182,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             Console.WriteLine("Device attached.");
             this._synccontext.Post((_) => {
                 lab_state.Text = Resources.str_ylj;
-                if (chb_auto.Checked && lab_state.ForeColor == Color.Red)
+                if (chb_auto.Checked && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
                 {
                     // Auto mode only: when the status label is still red, meaning the last state
                     // was disconnected, reconnecting loads the first stored profile and writes it

@@ -226,8 +226,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                 lab_state.Text = Resources.str_ylj;
                 // The red colour is used as an "was disconnected" flag, so the auto-apply of the
                 // first saved profile runs only once per reconnect. The colour must be checked
-                // before it is set to green. This throws if the profile list is empty.
-                if (chb_auto.Checked && lab_state.ForeColor == Color.Red)
+                // before it is set to green. An empty profile list is skipped.
+                if (chb_auto.Checked && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
                 {
                     dgv_config.Rows[0].Selected = true;
                     dgv_config_CellMouseDoubleClick(dgv_config, null);

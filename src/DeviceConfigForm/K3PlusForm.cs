@@ -195,7 +195,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             this._synccontext.Post(delegate (object _)
             {
                 this.lab_state.Text = Resources.str_ylj;
-                if (this.chb_auto.Checked && this.lab_state.ForeColor == Color.Red)
+                if (this.chb_auto.Checked && this.lab_state.ForeColor == Color.Red && this.dgv_config.Rows.Count > 0)
                 {
                     this.dgv_config.Rows[0].Selected = true;
                     this.dgv_config_CellMouseDoubleClick(this.dgv_config, null);

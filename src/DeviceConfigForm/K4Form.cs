@@ -214,7 +214,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 lab_state.Text = Resources.str_ylj;
 
                 // 自动重新加载
-                if (chb_auto.Checked == true && lab_state.ForeColor == Color.Red)
+                if (chb_auto.Checked == true && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
                 {
                     // This needs at least one saved preset, because it selects the first grid row
                     // and pushes it to the device.

@@ -208,9 +208,9 @@ namespace HID_SIMPLE.DeviceConfigForm
                 lab_state.Text = Properties.Resources.str_ylj;
                 // Auto mode only fires on a transition from disconnected (red) to connected.
                 // Because of this, ForeColor is set to green only after the check. It loads the
-                // first stored profile and writes it to the device, and it fails if the profile
-                // grid is empty.
-                if (this.chb_auto.Checked && lab_state.ForeColor == Color.Red)//自动模式 
+                // first stored profile and writes it to the device, if the profile grid holds
+                // one.
+                if (this.chb_auto.Checked && lab_state.ForeColor == Color.Red && this.dgv_config.Rows.Count > 0)//自动模式 
                 {
                     this.dgv_config.Rows[0].Selected = true;
                     this.dgv_config_CellMouseDoubleClick(this.dgv_config, null);

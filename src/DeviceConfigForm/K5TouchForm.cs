@@ -200,7 +200,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // Red means the previous state was disconnected, so in auto mode the first saved
                 // setup is loaded and written once per reconnection; the colour turns green only
                 // after this check.
-                if (chb_auto.Checked && lab_state.ForeColor == Color.Red)
+                if (chb_auto.Checked && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
                 {
                     dgv_config.Rows[0].Selected = true;
                     dgv_config_CellMouseDoubleClick(dgv_config, null);

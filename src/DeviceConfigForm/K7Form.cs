@@ -213,7 +213,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 lab_state.Text = Resources.str_ylj;
 
-                if (chb_auto.Checked == true && lab_state.ForeColor == Color.Red)
+                if (chb_auto.Checked == true && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
                 {
                     dgv_config.Rows[0].Selected = true;
                     dgv_config_CellMouseDoubleClick(dgv_config, null);

@@ -284,7 +284,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 				// Auto mode: on the first attach after a disconnect (the label is still red), it
 				// loads the first stored preset and writes it to the device. This needs at least
 				// one row in dgv_config.
-				if (chb_auto.Checked && lab_state.ForeColor == Color.Red)
+				if (chb_auto.Checked && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
 				{
 					dgv_config.Rows[0].Selected = true;
 					dgv_config_CellMouseDoubleClick(dgv_config, null);

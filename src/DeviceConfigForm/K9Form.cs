@@ -218,9 +218,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                 lab_state.Text = Resources.str_ylj;
                 // Auto mode applies the first stored profile only on a reconnect. A red label
                 // means the device was disconnected before this event.
-                if (chb_auto.Checked && lab_state.ForeColor == Color.Red)
+                if (chb_auto.Checked && lab_state.ForeColor == Color.Red && dgv_config.Rows.Count > 0)
                 {
-                    // This throws if the profile list is empty.
                     dgv_config.Rows[0].Selected = true;
                     dgv_config_CellMouseDoubleClick(dgv_config, null);
                     btn_save_Click(btn_save, null);

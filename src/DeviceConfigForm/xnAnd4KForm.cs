@@ -199,7 +199,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 lab_state.Text = HID_SIMPLE.Properties.Resources.str_ylj;
                 // In auto mode, a reconnect after a disconnect (red label) loads the first stored
                 // profile and writes it to the device. This needs at least one profile row.
-                if (this.chb_auto.Checked && lab_state.ForeColor == Color.Red)
+                if (this.chb_auto.Checked && lab_state.ForeColor == Color.Red && this.dgv_config.Rows.Count > 0)
                 {
                     this.dgv_config.Rows[0].Selected = true;
                     dgv_config_CellMouseDoubleClick(this.dgv_config, null);
