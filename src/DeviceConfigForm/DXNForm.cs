@@ -781,6 +781,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             // mode.
             if (!kv_data.Equals(""))
             {
+                cbo_RGB.Enabled = true;
                 cbo_RGB.SelectedIndex = Convert.ToInt32(kv_data);
             }
             else

@@ -808,6 +808,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 HidData = dv_config.ToTable().Rows[si]["RgbData"].ToString();
                 if (!HidData.Equals(""))
                 {
+                    cbo_RGB.Enabled = true;
                     cbo_RGB.SelectedIndex = Convert.ToInt32(HidData);
                 }
                 else

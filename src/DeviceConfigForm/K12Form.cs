@@ -764,6 +764,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             // An empty value selects the first mode.
             if (!hidData.Equals(""))
             {
+                this.cbo_RGB.Enabled = true;
                 this.cbo_RGB.SelectedIndex = Convert.ToInt32(hidData);
             }
             else

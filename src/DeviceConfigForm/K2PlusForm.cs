@@ -901,6 +901,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             if (!hidData.Equals(""))
             {
                 configList = hidData.Split(',');
+                this.cbo_RGB.Enabled = true;
                 this.cbo_RGB.SelectedIndex = Convert.ToByte(configList[0], 16);
                 this.cbo_RGB2.SelectedIndex = Convert.ToByte(configList[1], 16);
 

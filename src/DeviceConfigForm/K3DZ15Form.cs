@@ -773,6 +773,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             hidData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
             if (!hidData.Equals(""))
             {
+                cbo_RGB.Enabled = true;
                 // An empty RgbData means no effect was reported when saved, and it falls back to
                 // the first effect.
                 cbo_RGB.SelectedIndex = Convert.ToInt32(hidData);

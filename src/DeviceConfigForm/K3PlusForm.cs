@@ -777,6 +777,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             if (!data.Equals(""))
             {
                 sArray = data.Split(',');
+                this.cbo_RGB.Enabled = true;
                 this.cbo_RGB.SelectedIndex = Convert.ToByte(sArray[0], 16);
                 this.cbo_RGB2.SelectedIndex = Convert.ToByte(sArray[1], 16);
             }

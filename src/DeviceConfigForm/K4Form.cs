@@ -834,6 +834,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             // first mode.
             if (!HidData.Equals(""))
             {
+                cbo_RGB.Enabled = true;
                 cbo_RGB.SelectedIndex = Convert.ToInt32(HidData);
             }
             else

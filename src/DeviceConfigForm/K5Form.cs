@@ -797,6 +797,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             hidData = this.dv_config.ToTable().Rows[index]["RgbData"].ToString();
             if (!(hidData.Equals("")))
             {
+                this.cbo_RGB.Enabled = true;
                 this.cbo_RGB.SelectedIndex = Convert.ToInt32(hidData);
             }
             else

@@ -776,6 +776,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             strValue = dv_config.ToTable().Rows[selIndex]["RgbData"].ToString();
             if (!strValue.Equals(""))
             {
+                cbo_RGB.Enabled = true;
                 // The stored index goes straight to SelectedIndex.
                 cbo_RGB.SelectedIndex = Convert.ToInt32(strValue);
             }

@@ -888,6 +888,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 			text = dv_config.ToTable().Rows[index]["RgbData"].ToString();
 			if (!text.Equals(""))
 			{
+				cbo_RGB.Enabled = true;
 				cbo_RGB.SelectedIndex = Convert.ToInt32(text);
 			}
 			else

@@ -260,8 +260,8 @@ namespace HID_SIMPLE.DeviceConfigForm
             // set and is shown as the first entry.
             if (data[0] == 2 && data[1] == 0x63)
             {
-                // cbo_RGB stays disabled until the device reports a mode. While it is disabled,
-                // btn_save_Click sends no mode and the profile stores an empty RgbData.
+                // cbo_RGB stays disabled until the device or a preset supplies a mode. While it is
+                // disabled, btn_save_Click sends no mode and the profile stores an empty RgbData.
                 cbo_RGB.Enabled = true;
                 if (data[2] != 0xFF)
                 {
@@ -809,6 +809,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             // first mode is shown.
             if (!str.Equals(""))
             {
+                cbo_RGB.Enabled = true;
                 cbo_RGB.SelectedIndex = Convert.ToInt32(str);
             }
             else

@@ -832,6 +832,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             if (!tmp_data.Equals(""))
             {
                 tmp_array = tmp_data.Split(',');
+                cbo_RGB.Enabled = true;
                 // The indexes were saved in decimal but are parsed here as hex. The two readings
                 // agree for 0..9, which covers every item in both combo boxes.
                 cbo_RGB.SelectedIndex = Convert.ToByte(tmp_array[0], 16);
