@@ -788,6 +788,16 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 cbo_RGB.SelectedIndex = 0;
             }
+            kv_data = dv_config.ToTable().Rows[xuhao]["yclist"].ToString();
+            if (kv_data != "")
+            {
+                datas = kv_data.Split('\n');
+                yc_list.Clear();
+                foreach (string yc in datas)
+                {
+                    yc_list.Add(Convert.ToInt32(yc));
+                }
+            }
             kv_data = dv_config.ToTable().Rows[xuhao]["customColor"].ToString();
             if (kv_data != "")
             {
