@@ -159,6 +159,78 @@ namespace HID_SIMPLE.Tests
             });
         }
 
+        /// <summary>A named setup brings back its calibration values.</summary>
+        [Theory]
+        [InlineData("8K-new", "8808:6617", 8)]
+        [InlineData("DXN", "8808:660c", 5)]
+        public void NamedSetupBringsBackItsCalibration(string model, string keypad, int keys)
+        {
+            Ui.Run(() =>
+            {
+                BaseKeyForm form = Open(model, Ui.Plug(keypad), keys);
+                for (int i = 0; i < keys; i++) form.yc_list[i] = 300 + i;
+                Ui.Find<DSkinTextBox>(form, "txt_configName").Text = "setup " + System.Guid.NewGuid().ToString("N");
+                Ui.Answer(DialogResult.OK);
+                Ui.Find<DSkinButton>(form, "btn_config_save").PerformClick();
+                for (int i = 0; i < keys; i++) form.yc_list[i] = 0;
+
+                DSkinDataGridView grid = Ui.Find<DSkinDataGridView>(form, "dgv_config");
+                grid.ClearSelection();
+                grid.Rows[grid.Rows.Count - 1].Selected = true;
+                Ui.Call(form, "dgv_config_CellMouseDoubleClick");
+                Assert.Equal(Enumerable.Range(300, keys), form.yc_list);
+                Ui.Answer(DialogResult.Yes);
+                Ui.Find<DSkinButton>(form, "btn_config_del").PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// In auto mode a keypad plugged in is left as it is while there is no named setup, and
+        /// gets the first one, its lighting included, once there is.
+        /// </summary>
+        [Fact]
+        public void K8DZ6AutoModeWritesTheFirstSetupToAKeypadPluggedIn()
+        {
+            string keypads = "8808:6614;8808:6614;8808:6614;8808:6614";
+            string path = Ui.Plug(keypads);
+            System.Func<BaseKeyForm> unplugAndOpenInAutoMode = () =>
+            {
+                System.Environment.SetEnvironmentVariable("STANDIN_KEYPADS", "");
+                BaseKeyForm form = new K8DZ6Form(path);
+                form.Show();
+                Ui.Find<DSkinCheckBox>(form, "chb_auto").Checked = true;
+                return form;
+            };
+            Ui.Run(() =>
+            {
+                BaseKeyForm form = unplugAndOpenInAutoMode();
+                DSkinLabel state = Ui.Find<DSkinLabel>(form, "lab_state");
+                Assert.Equal(0, Ui.Find<DSkinDataGridView>(form, "dgv_config").Rows.Count);
+                Ui.Plug(keypads);
+                Assert.True(Ui.Until(() => state.ForeColor == Color.Green), "connects");
+                Ui.Dispose(form);
+
+                form = Open("8KDZ6", path, 7);
+                GiveSequence(form, "btn_key2", "05");
+                Ui.Find<DSkinComboBox>(form, "cbo_RGB").SelectedIndex = 2;
+                Ui.Find<DSkinTextBox>(form, "txt_configName").Text = "auto";
+                Ui.Answer(DialogResult.OK);
+                Ui.Find<DSkinButton>(form, "btn_config_save").PerformClick();
+                Ui.Dispose(form);
+
+                form = unplugAndOpenInAutoMode();
+                Ui.Answer(DialogResult.OK);
+                Ui.Plug(keypads);
+                Assert.True(Ui.Until(() => Ui.Pending == 0), "saves");
+                Ui.Answer(DialogResult.Yes);
+                Ui.Find<DSkinButton>(form, "btn_config_del").PerformClick();
+            });
+
+            List<byte[]> records = Ui.Read(path);
+            Assert.Contains(records, r => r[0] == 0x10 && r[1] == 2 && r[2] == 0x05 && r[3] == 0);
+            Assert.Contains(records, r => r[0] == 2 && r[1] == 0x63 && r[2] == 2);
+        }
+
         /// <summary>
         /// The DXN and 12-key screens turn the lighting entry into the keypad's own position code
         /// (0x0c is the DXN's first position and the 12-key's eighth) and back.

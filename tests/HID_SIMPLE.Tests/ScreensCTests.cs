@@ -359,6 +359,21 @@ namespace HID_SIMPLE.Tests
             });
         }
 
+        /// <summary>With no keypad found, a layer button sends nothing and the screen goes on.</summary>
+        [Fact]
+        public void K10DZ1LayerButtonWithNoKeypadFoundDoesNothing()
+        {
+            Ui.Run(() =>
+            {
+                string path = Ui.Plug("1189:8834");
+                Environment.SetEnvironmentVariable("STANDIN_KEYPADS", "");
+                K10DZ1Form form = new K10DZ1Form(path);
+                form.Show();
+                Ui.Find<DSkinRadioButton>(form, "rd_layer2").PerformClick();
+                Assert.Equal(Color.Red, Ui.Find<DSkinLabel>(form, "lab_state").ForeColor);
+            });
+        }
+
         /// <summary>Each layer holds its own keys and delays: the layer buttons ask for one, Save writes the checked one.</summary>
         [Fact]
         public void K10DZ1EachLayerKeepsItsOwnKeysAndDelays()
