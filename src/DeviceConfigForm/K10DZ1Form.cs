@@ -837,10 +837,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                     rgbDataStr = this.cbo_RGB.SelectedIndex.ToString();
                 }
-                if (this.cbo_RGB.Enabled)
-                {
-                    rgbDataStr = this.cbo_RGB.SelectedIndex.ToString();
-                }
 
                 int post = this.dgv_config.SelectedRows[0].Index;
                 // The grid row index is used as a row position in a copy of the view, so both must

@@ -678,10 +678,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                     rgbData = this.cbo_RGB.SelectedIndex.ToString();
                 }
-                if (this.cbo_RGB.Enabled)
-                {
-                    rgbData = this.cbo_RGB.SelectedIndex.ToString();
-                }
                 //是否重名
                 int index = this.dgv_config.SelectedRows[0].Index;
                 // The grid row index is used on a table copied from dv_config, which the grid is

@@ -736,10 +736,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                         {
                             RGB_mode = cbo_RGB.SelectedIndex.ToString();
                         }
-                        if (cbo_RGB.Enabled)
-                        {
-                            RGB_mode = cbo_RGB.SelectedIndex.ToString();
-                        }
                         int index = dgv_config.SelectedRows[0].Index;
                         // The id is taken from the view by grid row index, so the grid and
                         // dv_config must have the same row order.

@@ -804,10 +804,6 @@ namespace HID_SIMPLE.DeviceConfigForm
 				{
 					text5 = cbo_RGB.SelectedIndex.ToString();
 				}
-				if (cbo_RGB.Enabled)
-				{
-					text5 = cbo_RGB.SelectedIndex.ToString();
-				}
 				int index = dgv_config.SelectedRows[0].Index;
 				// The selected grid row index is used as an index into the DataView's rows, so the
 				// grid and dv_config must stay in the same order.

@@ -701,10 +701,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                     RgbData = cbo_RGB.SelectedIndex.ToString();
                 }
-                if (cbo_RGB.Enabled == true)
-                {
-                    RgbData = cbo_RGB.SelectedIndex.ToString();
-                }
                 // Grid rows are bound to dv_config, so a row index matches the same row of the
                 // view's table.
                 int rowIndex = dgv_config.SelectedRows[0].Index;
