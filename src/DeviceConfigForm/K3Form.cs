@@ -649,7 +649,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 
                 //插入数据
                 whereStr = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
-                int returnId = SQLite.ExecuteSql(whereStr, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text),
+                SQLite.ExecuteSql(whereStr, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text),
                    new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", customColor));
 
                 DSkinMessageBox.Show(Resources.ts_bccg);
@@ -737,7 +737,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 
                 //更新数据
                 whereStr = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
-                int returnId = SQLite.ExecuteSql(whereStr, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text),
+                SQLite.ExecuteSql(whereStr, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text),
                    new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", customColor), new SQLiteParameter("@id", id));
 
                 DSkinMessageBox.Show(Resources.ts_bccg);
@@ -775,7 +775,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 //删除数据
                 string sql = "delete from yt_keyconfig where id=@id";
                 // The parameter name has no @; System.Data.SQLite still matches it to @id.
-                int returnId = SQLite.ExecuteSql(sql, new SQLiteParameter("id", id));
+                SQLite.ExecuteSql(sql, new SQLiteParameter("id", id));
 
                 getConfigList();
                 txt_configName.Text = "";

@@ -735,7 +735,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 int index = this.dgv_config.SelectedRows[0].Index;
                 string id = this.dv_config.ToTable().Rows[index]["id"].ToString();
                 string sql = "delete from yt_keyconfig where id=@id";
-                int r = Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter[]{
+                Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter[]{
                     new SQLiteParameter("id",id)
                 });
                 this.getConfigList();

@@ -669,7 +669,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     }
 
                     sqlStr = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
-                    int rows = SQLite.ExecuteSql(sqlStr,
+                    SQLite.ExecuteSql(sqlStr,
                         new System.Data.SQLite.SQLiteParameter("@HidData", keyData),
                         new System.Data.SQLite.SQLiteParameter("@RgbData", RGB_mode),
                         new System.Data.SQLite.SQLiteParameter("@configName", txt_configName.Text),
@@ -754,7 +754,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         }
 
                         sqlStr = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
-                        int rows = SQLite.ExecuteSql(sqlStr,
+                        SQLite.ExecuteSql(sqlStr,
                             new System.Data.SQLite.SQLiteParameter("@HidData", keyData),
                             new System.Data.SQLite.SQLiteParameter("@RgbData", RGB_mode),
                             new System.Data.SQLite.SQLiteParameter("@configName", txt_configName.Text),
@@ -794,7 +794,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         int index = dgv_config.SelectedRows[0].Index;
                         string id = dv_config.ToTable().Rows[index]["id"].ToString();
                         string sqlStr = "delete from yt_keyconfig where id=@id";
-                        int rows = SQLite.ExecuteSql(sqlStr, new System.Data.SQLite.SQLiteParameter("id", id));
+                        SQLite.ExecuteSql(sqlStr, new System.Data.SQLite.SQLiteParameter("id", id));
                         getConfigList();
                         txt_configName.Text = "";
                     }

@@ -676,7 +676,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     return;
                 }
                 str = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
-                int result = Maticsoft.DBUtility.SQLite.ExecuteSql(str, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", this.txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yc_data), new SQLiteParameter("@customColor", customColorData));
+                Maticsoft.DBUtility.SQLite.ExecuteSql(str, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", this.txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yc_data), new SQLiteParameter("@customColor", customColorData));
 
                 DSkinMessageBox.Show(HID_SIMPLE.Properties.Resources.ts_bccg);
                 this.txt_configName.Text = "";
@@ -762,7 +762,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
 
                 str = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
-                int result = Maticsoft.DBUtility.SQLite.ExecuteSql(str, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", this.txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yc_data), new SQLiteParameter("@customColor", customColorData), new SQLiteParameter("@id", dataid));
+                Maticsoft.DBUtility.SQLite.ExecuteSql(str, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", this.txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yc_data), new SQLiteParameter("@customColor", customColorData), new SQLiteParameter("@id", dataid));
 
                 DSkinMessageBox.Show(HID_SIMPLE.Properties.Resources.ts_bccg);
                 this.txt_configName.Text = "";
@@ -790,7 +790,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     int curIndex = this.dgv_config.SelectedRows[0].Index;
                     string id = this.dv_config.ToTable().Rows[curIndex]["id"].ToString();
                     string str = "delete from yt_keyconfig where id=@id";
-                    int result = Maticsoft.DBUtility.SQLite.ExecuteSql(str, new SQLiteParameter("id", id));
+                    Maticsoft.DBUtility.SQLite.ExecuteSql(str, new SQLiteParameter("id", id));
                     getConfigList();
                     this.txt_configName.Text = "";
                 }
