@@ -63,7 +63,7 @@ namespace HID_SIMPLE.CommonKeyForm
                                         {
                                             // For code 5 this gives the names of buttons 4 and 1,
                                             // separated by a space, then "★5".
-                                            bkf.selectKeyCode += ((DSkin.Controls.DSkinButton)item).Text.ToString() + "★" + currtCode.ToString();
+                                            bkf.selectKeyCode += ((DSkin.Controls.DSkinButton)item).Text + "★" + currtCode.ToString();
                                             // The search result is returned from the constructor,
                                             // so the dialog closes without user input.
                                             this.DialogResult = DialogResult.OK;
@@ -85,7 +85,7 @@ namespace HID_SIMPLE.CommonKeyForm
                         {
                             if (((DSkin.Controls.DSkinButton)item).Tag.ToString() == bkf.selectKeyCode.ToUpper())
                             {
-                                bkf.selectKeyCode = ((DSkin.Controls.DSkinButton)item).Text.ToString() + "★" + ((DSkin.Controls.DSkinButton)item).Tag.ToString();
+                                bkf.selectKeyCode = ((DSkin.Controls.DSkinButton)item).Text + "★" + ((DSkin.Controls.DSkinButton)item).Tag.ToString();
                                 this.DialogResult = DialogResult.OK;
                                 this.Close();
                             }

@@ -411,7 +411,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // data[3]=0x2C gives 300. It is sent back in the same order by the
                             // 0x58 command in btn_save_Click.
                             pl = ((data[2] & 0xFF) << 8) |
-                          (byte)(data[3]);
+                          data[3];
 
                             yc_list[0] = pl;
                         }
@@ -666,11 +666,11 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                     if (i == sendData_list.Count - 1)
                     {
-                        HidData += sendData_list[i].ToString();
+                        HidData += sendData_list[i];
                     }
                     else
                     {
-                        HidData += sendData_list[i].ToString() + "\n";
+                        HidData += sendData_list[i] + "\n";
 
                     }
                 }

@@ -251,7 +251,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // RGB设置
                 cbo_RGB.Enabled = true;
                 // FF means no mode is set, and that is shown as the first entry.
-                if (data[2] != (byte)0xFF)
+                if (data[2] != 0xFF)
                 {
                     cbo_RGB.SelectedIndex = data[2];
                 }
@@ -264,7 +264,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 // An FF action byte keeps the raw record for sending but leaves the key's button
                 // text unchanged.
-                if (data[2] == (byte)0xFF)
+                if (data[2] == 0xFF)
                 {
                     // data[1] is the 1-based key number, so key 1 maps to list slot 0.
                     sendData_list[data[1] - 1] =
@@ -655,7 +655,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
                 int cuntxst =
                     Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text),
-                        new SQLiteParameter("@KeyboardID", (object)KeyboardID)));
+                        new SQLiteParameter("@KeyboardID", KeyboardID)));
                 if (cuntxst > 0)
                 {
                     DSkinMessageBox.Show(Resources.ts_mcycz);
@@ -667,7 +667,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
                 SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", HidData), new SQLiteParameter("@RgbData", RgbData),
                     new SQLiteParameter("@configName", txt_configName.Text),
-                    new SQLiteParameter("@KeyboardID", (object)KeyboardID),
+                    new SQLiteParameter("@KeyboardID", KeyboardID),
                     new SQLiteParameter("@yclist", YcData), new SQLiteParameter("@customColor", colorData));
                 DSkinMessageBox.Show(Resources.ts_bccg);
                 txt_configName.Text = "";
@@ -746,7 +746,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
                 int cuntxst =
                     Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text),
-                        new SQLiteParameter("@KeyboardID", (object)KeyboardID), new SQLiteParameter("@id", id)));
+                        new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@id", id)));
                 if (cuntxst > 0)
                 {
                     DSkinMessageBox.Show(Resources.ts_mcycz);
@@ -757,7 +757,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 sql = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
                 SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", HidData), new SQLiteParameter("@RgbData", RgbData),
                     new SQLiteParameter("@configName", txt_configName.Text),
-                    new SQLiteParameter("@KeyboardID", (object)KeyboardID),
+                    new SQLiteParameter("@KeyboardID", KeyboardID),
                     new SQLiteParameter("@yclist", YcData), new SQLiteParameter("@customColor", colorData),
                     new SQLiteParameter("@id", id));
                 DSkinMessageBox.Show(Resources.ts_bccg);

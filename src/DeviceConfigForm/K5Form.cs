@@ -469,7 +469,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     // Colour is sent as G, R, B, the same swapped order handleConfig reads back
                     // from the 04 64 report. Each byte goes out as hex without padding, so 10
                     // becomes "a".
-                    strData += "," + Convert.ToString((byte)this.lab_selectColor.BackColor.G, 16) + "," + Convert.ToString((byte)this.lab_selectColor.BackColor.R, 16) + "," + Convert.ToString((byte)this.lab_selectColor.BackColor.B, 16);
+                    strData += "," + Convert.ToString(this.lab_selectColor.BackColor.G, 16) + "," + Convert.ToString(this.lab_selectColor.BackColor.R, 16) + "," + Convert.ToString(this.lab_selectColor.BackColor.B, 16);
                     senddata = StrHelper.HexStringToBytes(strData);
                     flag = hidSend(senddata);
                     if (!flag)

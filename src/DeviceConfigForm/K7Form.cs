@@ -252,7 +252,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 cbo_RGB.Enabled = true;
                 // FF means no effect is set, shown as the first entry.
-                if (data[2] != (byte)0xFF)
+                if (data[2] != 0xFF)
                 {
                     cbo_RGB.SelectedIndex = data[2];
                 }
@@ -264,7 +264,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             else if (data[0] == Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16))
             {
                 // An unassigned key (FF) keeps its record for sending but leaves the button text.
-                if (data[2] == (byte)0xFF)
+                if (data[2] == 0xFF)
                 {
                     sendData_list[data[1] - 1] =
                         StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
@@ -660,7 +660,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
                 int cuntxst =
                     Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text),
-                        new SQLiteParameter("@KeyboardID", (object)KeyboardID)));
+                        new SQLiteParameter("@KeyboardID", KeyboardID)));
                 if (cuntxst > 0)
                 {
                     DSkinMessageBox.Show(Resources.ts_mcycz);
@@ -672,7 +672,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
                 SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", HidData), new SQLiteParameter("@RgbData", RgbData),
                     new SQLiteParameter("@configName", txt_configName.Text),
-                    new SQLiteParameter("@KeyboardID", (object)KeyboardID),
+                    new SQLiteParameter("@KeyboardID", KeyboardID),
                     new SQLiteParameter("@yclist", YcData), new SQLiteParameter("@customColor", colorData));
                 DSkinMessageBox.Show(Resources.ts_bccg);
                 txt_configName.Text = "";
@@ -748,7 +748,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
                 int cuntxst =
                     Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text),
-                        new SQLiteParameter("@KeyboardID", (object)KeyboardID), new SQLiteParameter("@id", id)));
+                        new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@id", id)));
                 if (cuntxst > 0)
                 {
                     DSkinMessageBox.Show(Resources.ts_mcycz);
@@ -759,7 +759,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 sql = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
                 SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", HidData), new SQLiteParameter("@RgbData", RgbData),
                     new SQLiteParameter("@configName", txt_configName.Text),
-                    new SQLiteParameter("@KeyboardID", (object)KeyboardID),
+                    new SQLiteParameter("@KeyboardID", KeyboardID),
                     new SQLiteParameter("@yclist", YcData), new SQLiteParameter("@customColor", colorData),
                     new SQLiteParameter("@id", id));
                 DSkinMessageBox.Show(Resources.ts_bccg);

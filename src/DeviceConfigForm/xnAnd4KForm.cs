@@ -285,7 +285,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             isSearchKey = true;
                             // The key code is formatted as two hex digits to match the lookup
                             // value, e.g. 4 becomes "04".
-                            this.selectKeyCode = System.Convert.ToString((byte)data[4], 16).PadLeft(2, '0');
+                            this.selectKeyCode = System.Convert.ToString(data[4], 16).PadLeft(2, '0');
                             KeyCodeForm kcf2 = new KeyCodeForm(this, null);
                             {
                                 string[] sArray = selectKeyCode.Split('★');
