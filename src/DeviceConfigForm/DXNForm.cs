@@ -84,8 +84,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         {
             try
             {
-                string sql = "";
-                sql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+                string sql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
                 DataTable dt = SQLite.Query(sql, new SQLiteParameter("@KeyboardID", KeyboardID)).Tables[0];
                 dv_config = dt.AsDataView();
                 dgv_config.AutoGenerateColumns = false;

@@ -78,8 +78,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         {
             try
             {
-                string selectSql = "";
-                selectSql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+                string selectSql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
                 DataTable d1 = SQLite.Query(selectSql, new System.Data.SQLite.SQLiteParameter("@KeyboardID",this.KeyboardID)).Tables[0];
                 dv_config = d1.AsDataView();
                 dgv_config.AutoGenerateColumns = false;

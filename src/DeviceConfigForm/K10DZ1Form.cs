@@ -196,8 +196,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         {
             try
             {
-                string strSql = string.Empty;
-                strSql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+                string strSql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
                 DataTable dt = Maticsoft.DBUtility.SQLite.Query(
                     strSql, 
                     new[] { new SQLiteParameter("@KeyboardID", this.KeyboardID) }).Tables[0];

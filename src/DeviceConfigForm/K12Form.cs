@@ -65,8 +65,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         {
             try
             {
-                string strSQL = "";
-                strSQL = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+                string strSQL = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
                 DataTable dt = Maticsoft.DBUtility.SQLite.Query(strSQL, new SQLiteParameter("@KeyboardID", KeyboardID)).Tables[0];
                 dv_config = dt.AsDataView();
                 dgv_config.AutoGenerateColumns = false;

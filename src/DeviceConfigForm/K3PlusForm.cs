@@ -71,8 +71,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         {
             try
             {
-                string sql = "";
-                sql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+                string sql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
                 DataTable dt = Maticsoft.DBUtility.SQLite.Query(sql, new SQLiteParameter[]
                 {
                     new SQLiteParameter("@KeyboardID",KeyboardID)

@@ -67,8 +67,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         {
             try
             {
-                string sqlPage = "";
-                sqlPage = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+                string sqlPage = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
                 DataTable dt = SQLite.Query(sqlPage, new SQLiteParameter("@KeyboardID", base.KeyboardID)).Tables[0];
                 this.dv_config = dt.AsDataView();
                 this.dgv_config.AutoGenerateColumns = false;
@@ -778,8 +777,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 return;
             }
             initShowKey();
-            int index = 0;
-            index = this.dgv_config.SelectedRows[0].Index;
+            int index = this.dgv_config.SelectedRows[0].Index;
             this.txt_configName.Text = this.dv_config.ToTable().Rows[index]["configName"].ToString();
             string hidData = this.dv_config.ToTable().Rows[index]["HidData"].ToString();
             string[] hidDataList = hidData.Split(new char[] { '\n' });

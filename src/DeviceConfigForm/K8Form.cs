@@ -68,8 +68,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         {
             try
             {
-                string sqlStr = "";
-                sqlStr = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+                string sqlStr = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
                 DataTable dt = SQLite.Query(sqlStr, new System.Data.SQLite.SQLiteParameter("@KeyboardID", KeyboardID)).Tables[0];
                 dv_config = dt.AsDataView();
                 dgv_config.AutoGenerateColumns = false;

@@ -159,8 +159,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 		{
 			try
 			{
-				string selectCmmandText = "";
-				selectCmmandText = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+				string selectCmmandText = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
 				DataTable dataTable = Maticsoft.DBUtility.SQLite.Query(selectCmmandText, new SQLiteParameter("@KeyboardID", base.KeyboardID)).Tables[0];
 				dv_config = dataTable.AsDataView();
 				dgv_config.AutoGenerateColumns = false;

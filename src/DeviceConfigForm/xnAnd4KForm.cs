@@ -74,8 +74,7 @@ namespace HID_SIMPLE.DeviceConfigForm
         {
             try
             {
-                string str = "";
-                str = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+                string str = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
                 DataTable dt = Maticsoft.DBUtility.SQLite.Query(str, new SQLiteParameter("@KeyboardID", KeyboardID)).Tables[0];
 
                 dv_config = dt.AsDataView();
