@@ -273,7 +273,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm fm4 = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 string[] key = selectKeyCode.Split('★');
                                 afterData += key[0] + " ";
                                 selectKeyCode = "";
@@ -281,7 +281,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 
                             isSearchKey = true;
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            KeyCodeForm kcf = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             string[] key1 = selectKeyCode.Split('★');
                             afterData += key1[0];
                             selectKeyCode = "";
@@ -298,7 +298,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                                               Convert.ToString(data[4], 16).PadLeft(2, '0') + "," +
                                               Convert.ToString(data[5], 16).PadLeft(2, '0') + "," +
                                               Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            KeyMediaForm media = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             string[] key2 = selectMediaCode.Split('★');
                             afterData = key2[0];
                             break;
@@ -319,9 +319,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 {
                                     isSearchKey = true;
                                     selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                    KeyCodeForm kc1 = new KeyCodeForm(this, null);
+                                    new KeyCodeForm(this, null);
                                     string[] key3 = selectKeyCode.Split('★');
-                                    KeyValue keyvalue = new KeyValue();
                                     afterData += key3[0] + " ";
                                 }
                             }

@@ -271,14 +271,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm compositekeyForm = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 keys = selectKeyCode.Split('★');
                                 showKey += keys[0] + " ";
                                 selectKeyCode = "";
                             }
                             isSearchKey = true;
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            KeyCodeForm kcf = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             keys = selectKeyCode.Split('★');
                             showKey += keys[0];
                             selectKeyCode = "";
@@ -299,7 +299,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             + Convert.ToString(data[4], 16).PadLeft(2, '0') + ","
                             + Convert.ToString(data[5], 16).PadLeft(2, '0') + ","
                             + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            KeyMediaForm kmf = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             keys = selectMediaCode.Split('★');
                             showKey = keys[0];
                             break;
@@ -317,9 +317,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 }
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString(data[4 + kkey], 16).PadLeft(2, '0');
-                                kcf = new KeyCodeForm(this, null);
+                                new KeyCodeForm(this, null);
                                 keys = selectKeyCode.Split('★');
-                                KeyValue keyValue = new KeyValue();
                                
                                 showKey += keys[0] + " ";
                             }

@@ -275,14 +275,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                                     // data[4], the key, is looked up as two hex digits.
                                     isSearchKey = true;
                                     selectKeyCode = data[3].ToString();
-                                    compositekeyForm ckf = new compositekeyForm(this);
+                                    new compositekeyForm(this);
                                     keys = selectKeyCode.Split('★');
                                     strShow += keys[0] + " ";
                                     selectKeyCode = "";
                                 }
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                                KeyCodeForm kcf = new KeyCodeForm(this, null);
+                                new KeyCodeForm(this, null);
                                 keys = selectKeyCode.Split('★');
                                 strShow += keys[0];
                                 selectKeyCode = "";
@@ -304,7 +304,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                                     + Convert.ToString(data[4], 16).PadLeft(2, '0') + ","
                                     + Convert.ToString(data[5], 16).PadLeft(2, '0') + ","
                                     + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                                KeyMediaForm kmf = new KeyMediaForm(this);
+                                new KeyMediaForm(this);
                                 keys = selectMediaCode.Split('★');
                                 strShow = keys[0];
                                 break;
@@ -326,9 +326,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                     }
                                     isSearchKey = true;
                                     selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                    KeyCodeForm kcf = new KeyCodeForm(this, null);
+                                    new KeyCodeForm(this, null);
                                     keys = selectKeyCode.Split('★');
-                                    CLS.KeyValue kv = new KeyValue();
                                     strShow += keys[0] + " ";
                                 }
                                 break;

@@ -453,7 +453,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                         this.selectKeyCode = Convert.ToString(data[2 + j], 16).PadLeft(2, '0');
                         new KeyCodeForm(this, null);
                         strValueLine = this.selectKeyCode.Split('★');
-                        var kv = new KeyValue();
                         textStr = textStr + strValueLine[0] + " ";
                     }
 

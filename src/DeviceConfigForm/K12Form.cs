@@ -268,8 +268,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
                 else
                 {
-                    KeyCodeForm kcf;
-                    KeyMediaForm kmf;
                     string[] str;
                     string strKC = Resources.str_empty;
                     switch (data[2])
@@ -280,7 +278,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm ckf = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 // The display text is whatever is in selectKeyCode after the form
                                 // is constructed. Only the part before '★' is shown.
                                 str = selectKeyCode.Split('★');
@@ -291,7 +289,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // Key codes are looked up as two-digit lowercase hex, for example 4
                             // becomes "04".
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            kcf = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             str = selectKeyCode.Split('★');
                             strKC = strKC + str[0];
                             selectKeyCode = "";
@@ -305,7 +303,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 3:
                             isSearchKey = true;
                             selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            kmf = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             str = selectMediaCode.Split('★');
                             strKC = str[0];
                             break;
@@ -325,9 +323,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 }
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                kcf = new KeyCodeForm(this, null);
+                                new KeyCodeForm(this, null);
                                 str = selectKeyCode.Split('★');
-                                KeyValue kv = new KeyValue();
                                 strKC = strKC + str[0] + " ";
                             }
                             break;

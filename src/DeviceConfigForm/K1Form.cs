@@ -317,7 +317,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 selectKeyCode = ((int)data[3]).ToString();
-                                CommonKeyForm.compositekeyForm ckf1 = new CommonKeyForm.compositekeyForm(this);
+                                new CommonKeyForm.compositekeyForm(this);
                                 // The Split on '★' keeps only the part before the marker. This
                                 // assumes the form constructed just above rewrites selectKeyCode
                                 // into a display name, because isSearchKey is set.
@@ -327,7 +327,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             }
                             isSearchKey = true;
                             selectKeyCode = Convert.ToString((int)data[4], 16).PadLeft(2, '0');
-                            CommonKeyForm.KeyCodeForm kcf = new CommonKeyForm.KeyCodeForm(this, null);
+                            new CommonKeyForm.KeyCodeForm(this, null);
                             string[] tt = selectKeyCode.Split('★');
                             msg += tt[0];
                             selectKeyCode = "";
@@ -344,7 +344,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 3:
                             isSearchKey = true;
                             selectMediaCode = Convert.ToString((int)data[3], 16).PadLeft(2, '0') + "," + Convert.ToString((int)data[4], 16).PadLeft(2, '0') + "," + Convert.ToString((int)data[5], 16).PadLeft(2, '0') + "," + Convert.ToString((int)data[6], 16).PadLeft(2, '0');
-                            CommonKeyForm.KeyMediaForm kmf = new CommonKeyForm.KeyMediaForm(this);
+                            new CommonKeyForm.KeyMediaForm(this);
                             string[] tt3 = selectMediaCode.Split('★');
                             msg = tt3[0];
                             break;
@@ -359,9 +359,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 if (data[4 + i] == 0 || data[4 + i] == 255) break;
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString((int)data[4 + i], 16).PadLeft(2, '0');
-                                CommonKeyForm.KeyCodeForm kcf2 = new CommonKeyForm.KeyCodeForm(this, null);
+                                new CommonKeyForm.KeyCodeForm(this, null);
                                 string[] tt2 = selectKeyCode.Split('★');
-                                KeyValue jp_key = new KeyValue();
 
                                 msg += tt2[0] + " ";
 

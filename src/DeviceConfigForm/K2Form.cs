@@ -236,8 +236,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
                 else
                 {
-                    KeyCodeForm k_tmp;
-                    KeyMediaForm m_tmp;
                     string[] vs_temp;
                     string keyString = Properties.Resources.str_empty;
                     switch (data[2])
@@ -251,14 +249,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 // shown.
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm cf_tmp = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 vs_temp = selectKeyCode.Split('★');
                                 keyString += vs_temp[0] + " ";
                                 selectKeyCode = "";
                             }
                             isSearchKey = true;
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            k_tmp = new KeyCodeForm(this,null);
+                            new KeyCodeForm(this,null);
                             vs_temp = selectKeyCode.Split('★');
                             keyString += vs_temp[0];
                             selectKeyCode = "";
@@ -272,7 +270,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 3://多媒体
                             isSearchKey = true;
                             selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            m_tmp = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             vs_temp = selectMediaCode.Split('★');
                             keyString = vs_temp[0];
                             break;
@@ -292,9 +290,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 }
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString(data[4+i], 16).PadLeft(2, '0');
-                                k_tmp = new KeyCodeForm(this,null);
+                                new KeyCodeForm(this,null);
                                 vs_temp = selectKeyCode.Split('★');
-                                KeyValue m_key_tmp = new KeyValue();
                                 keyString += vs_temp[0] + " ";
                             }
                             break;

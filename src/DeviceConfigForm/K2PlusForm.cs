@@ -337,7 +337,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 kcf = new CommonKeyForm.KeyCodeForm(this, null);
                                 temp = selectKeyCode.Split('★');
 
-                                KeyValue kv = new KeyValue();
                                 s += temp[0] + " ";
                             }
                             break;

@@ -241,7 +241,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         {
                             isSearchKey = true;
                             selectKeyCode = data[3].ToString();
-                            compositekeyForm kc2 = new compositekeyForm(this);
+                            new compositekeyForm(this);
                             // These dialog objects are built with isSearchKey set, and seem to
                             // turn selectKeyCode into a display name. The display text is taken as
                             // the part before '★'.
@@ -251,7 +251,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         }
                         isSearchKey = true;
                         selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                        KeyCodeForm kc = new KeyCodeForm(this, null);
+                        new KeyCodeForm(this, null);
                         arr = selectKeyCode.Split('★');
                         keyStr += arr[0];
                         selectKeyCode = "";
@@ -265,7 +265,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     case 0x03:
                         isSearchKey = true;
                         selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                        KeyMediaForm km = new KeyMediaForm(this);
+                        new KeyMediaForm(this);
                         arr = selectMediaCode.Split('★');
                         keyStr = arr[0];
                         break;
@@ -285,9 +285,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                             }
                             isSearchKey = true;
                             selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                            kc = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             arr = selectKeyCode.Split('★');
-                            KeyValue ky = new KeyValue();
                             keyStr += arr[0] + " ";
                         }
                         break;

@@ -280,8 +280,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                 else
                 {
                     //处理接收到的数据，并显示
-                    KeyCodeForm ds;
-                    KeyMediaForm kmf;
                     string[] temStrArr;
                     string sh = Resources.str_empty;
                     switch (data[2])
@@ -295,14 +293,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm jh = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 temStrArr = selectKeyCode.Split('★');
                                 sh += temStrArr[0] + " ";
                                 selectKeyCode = "";
                             }
                             isSearchKey = true;
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            ds = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             temStrArr = selectKeyCode.Split('★');
                             sh += temStrArr[0];
                             selectKeyCode = "";
@@ -317,7 +315,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             isSearchKey = true;
                             selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," +
                                                                         Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            kmf = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             temStrArr = selectMediaCode.Split('★');
                             sh = temStrArr[0];
                             break;
@@ -340,9 +338,8 @@ namespace HID_SIMPLE.DeviceConfigForm
 
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                ds = new KeyCodeForm(this, null);
+                                new KeyCodeForm(this, null);
                                 temStrArr = selectKeyCode.Split('★');
-                                KeyValue kv = new KeyValue();
                                 sh += temStrArr[0] + " ";
                             }
                             break;

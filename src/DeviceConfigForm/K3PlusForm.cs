@@ -268,7 +268,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 // selectKeyCode is cleared so later lookups start empty.
                                 this.isSearchKey = true;
                                 this.selectKeyCode = data[3].ToString();
-                                CommonKeyForm.compositekeyForm compositKey = new CommonKeyForm.compositekeyForm(this);
+                                new CommonKeyForm.compositekeyForm(this);
                                 string[] ss = this.selectKeyCode.Split('★');
                                 showStr = showStr + ss[0] + " ";
                                 this.selectKeyCode = "";
@@ -276,7 +276,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             }
                             this.isSearchKey = true;
                             this.selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            CommonKeyForm.KeyCodeForm kcf = new CommonKeyForm.KeyCodeForm(this, null);
+                            new CommonKeyForm.KeyCodeForm(this, null);
                             string[] sss = this.selectKeyCode.Split('★');
                             showStr += sss[0];
                             this.selectKeyCode = "";
@@ -295,7 +295,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // The four media bytes are joined as two-digit hex, for example
                             // "00,e9,00,00", before the media form looks them up.
                             this.selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            CommonKeyForm.KeyMediaForm KeyMedia = new CommonKeyForm.KeyMediaForm(this);
+                            new CommonKeyForm.KeyMediaForm(this);
                             string[] ssss = this.selectMediaCode.Split('★');
                             showStr = ssss[0];
                             break;
@@ -309,9 +309,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 if (data[(4 + i)] == 0x00 || data[4 + i] == 0xff) { break; }
                                 this.isSearchKey = true;
                                 this.selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                CommonKeyForm.KeyCodeForm mulitKeyForm = new CommonKeyForm.KeyCodeForm(this, null);
+                                new CommonKeyForm.KeyCodeForm(this, null);
                                 string[] sss2 = this.selectKeyCode.Split('★');
-                                KeyValue kv = new KeyValue();
                                 showStr += sss2[0] + " ";
                             }
                             break;

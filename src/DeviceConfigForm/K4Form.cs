@@ -280,7 +280,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm fm4 = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 // The label shown is the part of selectKeyCode before '★', read
                                 // after the form has been constructed with isSearchKey set.
                                 string[] key = selectKeyCode.Split('★');
@@ -292,7 +292,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // Key codes are looked up as two-digit lower-case hex, for example
                             // 0x04 becomes "04".
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            KeyCodeForm kc = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             string[] key1 = selectKeyCode.Split('★');
                             afterData += key1[0];
                             selectKeyCode = "";
@@ -311,7 +311,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                                               Convert.ToString(data[4], 16).PadLeft(2, '0') + "," +
                                               Convert.ToString(data[5], 16).PadLeft(2, '0') + "," +
                                               Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            KeyMediaForm media = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             string[] key2 = selectMediaCode.Split('★');
                             afterData = key2[0];
                             break;
@@ -334,9 +334,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 {
                                     isSearchKey = true;
                                     selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                    KeyCodeForm kc1 = new KeyCodeForm(this, null);
+                                    new KeyCodeForm(this, null);
                                     string[] key3 = selectKeyCode.Split('★');
-                                    KeyValue keyvalue = new KeyValue();
                                     afterData += key3[0] + " ";
                                 }
                             }

@@ -278,7 +278,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 // afterwards so the next lookup does not see a stale name.
                                 base.isSearchKey = true;
                                 base.selectKeyCode = data[3].ToString();
-                                compositekeyForm frm4 = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 arrAll = selectKeyCode.Split(new char[]{'★'});
                                 cnText += arrAll[0] + " ";
                                 selectKeyCode = "";
@@ -286,7 +286,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             //单键
                             base.isSearchKey = true;
                             base.selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            KeyCodeForm frm2 = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             arrAll = selectKeyCode.Split(new char[] { '★' });
                             cnText += arrAll[0];
                             selectKeyCode = "";
@@ -300,7 +300,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 0x03://多媒体
                             base.isSearchKey = true;
                             base.selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + ","+ Convert.ToString(data[5], 16).PadLeft(2, '0') +","+ Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            KeyMediaForm frm5 = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             string[] element = selectMediaCode.Split(new char[] { '★' });
                             cnText = element[0];
                             break;
@@ -321,9 +321,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 }
                                 base.isSearchKey = true;
                                 base.selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                KeyCodeForm frm3 = new KeyCodeForm(this, null);
+                                new KeyCodeForm(this, null);
                                 arrAll = selectKeyCode.Split(new char[] { '★' });
-                                KeyValue keyValue = new KeyValue();
                                 cnText += arrAll[0] + " ";
                             }
                             break;

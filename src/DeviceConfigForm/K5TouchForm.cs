@@ -265,7 +265,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm zhks = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 string[] str = selectKeyCode.Split('★');
                                 dataStr += str[0] + " ";
                                 // Cleared so the next lookup starts from the main key code alone.
@@ -273,7 +273,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             }
                             isSearchKey = true;
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            KeyCodeForm keyCod = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             string[] keySt = selectKeyCode.Split('★');
                             dataStr = dataStr + keySt[0];
                             selectKeyCode = "";
@@ -291,7 +291,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // Four media bytes are joined as two-digit hex, e.g.
                             // 0x00,0xE9,0x00,0x00 gives "00,e9,00,00".
                             selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            KeyMediaForm MediaCod = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             string[] meikeySta = selectMediaCode.Split('★');
                             dataStr = meikeySta[0];
                             break;
@@ -308,9 +308,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                     break;
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                KeyCodeForm keyCod2 = new KeyCodeForm(this, null);
+                                new KeyCodeForm(this, null);
                                 string[] keyStr = selectKeyCode.Split('★');
-                                KeyValue keyVal = new KeyValue();
                                 dataStr = dataStr + keyStr[0] + " ";
                             }
                             break;

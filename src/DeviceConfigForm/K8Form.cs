@@ -281,7 +281,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 // is shown.
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm ck = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 string[] keyName_arry = selectKeyCode.Split('★');
                                 keyTypeStr = keyTypeStr + keyName_arry[0] + " ";
                                 selectKeyCode = "";
@@ -290,7 +290,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // Key codes are looked up as two-digit lowercase hex, for example 4
                             // becomes "04".
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            KeyCodeForm kc = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             string[] keyName_arry1 = selectKeyCode.Split('★');
                             keyTypeStr += keyName_arry1[0];
                             selectKeyCode = "";
@@ -311,7 +311,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 + Convert.ToString(data[4], 16).PadLeft(2, '0') + ","
                                 + Convert.ToString(data[5], 16).PadLeft(2, '0') + ","
                                 + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            KeyMediaForm km = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             string[] keyName_arry3 = selectMediaCode.Split('★');
                             keyTypeStr = keyName_arry3[0];
                             break;
@@ -331,9 +331,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 }
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                KeyCodeForm kc1 = new KeyCodeForm(this, null);
+                                new KeyCodeForm(this, null);
                                 string[] keyName_arry2 = selectKeyCode.Split('★');
-                                KeyValue kv = new KeyValue();
                                 keyTypeStr = keyTypeStr + keyName_arry2[0] + " ";
                             }
                             break;

@@ -282,8 +282,6 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
                 else
                 {
-                    KeyCodeForm kcc;
-                    KeyMediaForm kmf;
                     string[] strs;
                     string key = Resources.str_empty;
                     switch (data[2])
@@ -294,14 +292,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 selectKeyCode = data[3].ToString();
-                                compositekeyForm ckf = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 strs = selectKeyCode.Split('★');
                                 key += strs[0] + " ";
                                 selectKeyCode = "";
                             }
                             isSearchKey = true;
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            kcc = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             strs = selectKeyCode.Split('★');
                             key += strs[0];
                             selectKeyCode = "";
@@ -318,7 +316,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 + Convert.ToString(data[4], 16).PadLeft(2, '0') + ","
                                 + Convert.ToString(data[5], 16).PadLeft(2, '0') + ","
                                 + Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            kmf = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             strs = selectMediaCode.Split('★');
                             key = strs[0];
                             break;
@@ -332,9 +330,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 {
                                     isSearchKey = true;
                                     selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-                                    kcc = new KeyCodeForm(this, null);
+                                    new KeyCodeForm(this, null);
                                     strs = selectKeyCode.Split('★');
-                                    KeyValue kv = new KeyValue();
                                     key += strs[0] + " ";
                                 }
                                 else

@@ -272,7 +272,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             {
                                 isSearchKey = true;
                                 this.selectKeyCode = data[3].ToString();
-                                compositekeyForm ckf = new compositekeyForm(this);
+                                new compositekeyForm(this);
                                 // The label is the text before the first ★ in selectKeyCode once
                                 // the lookup form has been built, and selectKeyCode is cleared
                                 // after use.
@@ -285,7 +285,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // The key code is formatted as two hex digits to match the lookup
                             // value, e.g. 4 becomes "04".
                             this.selectKeyCode = System.Convert.ToString(data[4], 16).PadLeft(2, '0');
-                            KeyCodeForm kcf2 = new KeyCodeForm(this, null);
+                            new KeyCodeForm(this, null);
                             {
                                 string[] sArray = selectKeyCode.Split('★');
                                 str += sArray[0];
@@ -301,7 +301,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                         case 0x03:
                             isSearchKey = true;
                             this.selectMediaCode = System.Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + System.Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + System.Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + System.Convert.ToString(data[6], 16).PadLeft(2, '0');
-                            KeyMediaForm kmf = new KeyMediaForm(this);
+                            new KeyMediaForm(this);
                             {
                                 string[] sArray = selectMediaCode.Split('★');
                                 str = sArray[0];
@@ -321,10 +321,9 @@ namespace HID_SIMPLE.DeviceConfigForm
                                         {
                                             isSearchKey = true;
                                             this.selectKeyCode = System.Convert.ToString(data[4 + j], 16).PadLeft(2, '0');
-                                            KeyCodeForm kcf = new KeyCodeForm(this, null);
+                                            new KeyCodeForm(this, null);
 
                                             string[] sArray = selectKeyCode.Split('★');
-                                            KeyValue kv = new KeyValue();
                                             str += sArray[0] + " ";
                                         }
                                         else
