@@ -710,8 +710,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                     }
                     // The grid row index is used as the row index in the table, which only holds
                     // while the grid order matches the view.
-                    int i1 = dgv_config.SelectedRows[0].Index;
-                    string id = dv_config.ToTable().Rows[i1]["id"].ToString();
+                    int rowIndex = dgv_config.SelectedRows[0].Index;
+                    string id = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
                     string strSql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
                     int iCnt = Convert.ToInt32(SQLite.GetSingle(strSql
                         , new System.Data.SQLite.SQLiteParameter("@configName", this.txt_configName.Text)
@@ -757,8 +757,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                     try
                     {
-                        int si = dgv_config.SelectedRows[0].Index;
-                        string id = dv_config.ToTable().Rows[si]["id"].ToString();
+                        int rowIndex = dgv_config.SelectedRows[0].Index;
+                        string id = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
                         string strSql = "delete from yt_keyconfig where id=@id";
                         SQLite.ExecuteSql(strSql
                             , new System.Data.SQLite.SQLiteParameter("id", id)
@@ -788,9 +788,9 @@ namespace HID_SIMPLE.DeviceConfigForm
             else
             {
                 initShowKey();
-                int si = dgv_config.SelectedRows[0].Index;
-                txt_configName.Text = dv_config.ToTable().Rows[si]["configName"].ToString();
-                string HidData = dv_config.ToTable().Rows[si]["HidData"].ToString();
+                int rowIndex = dgv_config.SelectedRows[0].Index;
+                txt_configName.Text = dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
+                string HidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
                 string[] strs = HidData.Split('\n');
                 // The key records are replaced in stored order. Each line is added before
                 // handleConfig runs, so its case for data[1] overwrites the same slot with the
@@ -803,7 +803,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     sendData_list.Add(item);
                     handleConfig(byData);
                 }
-                HidData = dv_config.ToTable().Rows[si]["RgbData"].ToString();
+                HidData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
                 if (!HidData.Equals(""))
                 {
                     cbo_RGB.Enabled = true;
@@ -814,7 +814,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     cbo_RGB.SelectedIndex = 0;
                 }
 
-                HidData = dv_config.ToTable().Rows[si]["yclist"].ToString();
+                HidData = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
                 strs = HidData.Split('\n');
                 // The timing list is replaced. An empty yclist column makes Convert.ToInt32 throw.
                 yc_list.Clear();
@@ -823,7 +823,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     yc_list.Add(Convert.ToInt32(item));
                 }
 
-                HidData = dv_config.ToTable().Rows[si]["customColor"].ToString();
+                HidData = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
                 // The stored colour is in R,G,B order, unlike the wire order.
                 if (HidData !="")
                 {

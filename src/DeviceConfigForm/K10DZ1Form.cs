@@ -836,10 +836,10 @@ namespace HID_SIMPLE.DeviceConfigForm
                     rgbDataStr = this.cbo_RGB.SelectedIndex.ToString();
                 }
 
-                int post = this.dgv_config.SelectedRows[0].Index;
+                int rowIndex = this.dgv_config.SelectedRows[0].Index;
                 // The grid row index is used as a row position in a copy of the view, so both must
                 // list rows in the same order.
-                string id = this.dv_config.ToTable().Rows[post]["id"].ToString();
+                string id = this.dv_config.ToTable().Rows[rowIndex]["id"].ToString();
                 // id!=@id leaves the edited row itself out of the check, so keeping its current
                 // name is allowed.
                 string strSql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
@@ -880,8 +880,8 @@ namespace HID_SIMPLE.DeviceConfigForm
 
             try
             {
-                int post = this.dgv_config.SelectedRows[0].Index;
-                string id = this.dv_config.ToTable().Rows[post]["id"].ToString();
+                int rowIndex = this.dgv_config.SelectedRows[0].Index;
+                string id = this.dv_config.ToTable().Rows[rowIndex]["id"].ToString();
                 string strSql = "delete from yt_keyconfig where id=@id";
                 Maticsoft.DBUtility.SQLite.ExecuteSql(strSql, new SQLiteParameter("id", id));
                 this.getConfigList();
@@ -906,9 +906,9 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
 
             this.initShowKey();
-            int post = this.dgv_config.SelectedRows[0].Index;
-            this.txt_configName.Text = this.dv_config.ToTable().Rows[post]["configName"].ToString();
-            string rgbmls = this.dv_config.ToTable().Rows[post]["HidData"].ToString();
+            int rowIndex = this.dgv_config.SelectedRows[0].Index;
+            this.txt_configName.Text = this.dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
+            string rgbmls = this.dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
             string[] mlss = rgbmls.Split('\n');
             // The list is rebuilt from the stored lines, and handleConfig then overwrites each
             // entry at its key position. A stored setup is expected to have eight lines.
@@ -921,7 +921,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 this.handleConfig(abc);
             }
 
-            rgbmls = this.dv_config.ToTable().Rows[post]["RgbData"].ToString();
+            rgbmls = this.dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
             if (!rgbmls.Equals(string.Empty))
             {
                 this.cbo_RGB.SelectedIndex = Convert.ToInt32(rgbmls);
@@ -933,7 +933,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 this.cbo_RGB.SelectedIndex = 0;
             }
 
-            rgbmls = this.dv_config.ToTable().Rows[post]["yclist"].ToString();
+            rgbmls = this.dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
             mlss = rgbmls.Split('\n');
             this.yc_list.Clear();
             foreach (string msg in mlss)
@@ -942,7 +942,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // buttons.
                 this.yc_list.Add(Convert.ToInt32(msg));
             }
-            rgbmls = this.dv_config.ToTable().Rows[post]["customColor"].ToString();
+            rgbmls = this.dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
             // An empty customColor leaves the current swatch colour unchanged.
             if (rgbmls != string.Empty)
             {

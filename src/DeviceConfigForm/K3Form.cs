@@ -715,10 +715,10 @@ namespace HID_SIMPLE.DeviceConfigForm
                     rgbData = cbo_RGB.SelectedIndex.ToString();
                 }
 
-                int dgv = dgv_config.SelectedRows[0].Index;
+                int rowIndex = dgv_config.SelectedRows[0].Index;
                 // The grid row index is mapped through a fresh ToTable of the view, which assumes
                 // the view's row order matches the grid.
-                string id = dv_config.ToTable().Rows[dgv]["id"].ToString();
+                string id = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
 
                 //判断配置名称是否重复
                 string whereStr = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
@@ -765,8 +765,8 @@ namespace HID_SIMPLE.DeviceConfigForm
 
             try
             {
-                int dgv = dgv_config.SelectedRows[0].Index;
-                string id = dv_config.ToTable().Rows[dgv]["id"].ToString();
+                int rowIndex = dgv_config.SelectedRows[0].Index;
+                string id = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
 
                 //删除数据
                 string sql = "delete from yt_keyconfig where id=@id";
@@ -794,11 +794,11 @@ namespace HID_SIMPLE.DeviceConfigForm
 
             initShowKey();
 
-            int dgv = dgv_config.SelectedRows[0].Index;
+            int rowIndex = dgv_config.SelectedRows[0].Index;
 
-            txt_configName.Text = dv_config.ToTable().Rows[dgv]["configName"].ToString();
+            txt_configName.Text = dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
 
-            string hidData = dv_config.ToTable().Rows[dgv]["HidData"].ToString();
+            string hidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
             string[] dataLines = hidData.Split('\n');
             sendData_list.Clear();
             foreach (string line in dataLines)
@@ -816,7 +816,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
 
             //RGB灯数据
-            string rgbData = dv_config.ToTable().Rows[dgv]["RgbData"].ToString();
+            string rgbData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
 
             if (!rgbData.Equals(""))
             {
@@ -829,7 +829,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 cbo_RGB.SelectedIndex = 0;
             }
 
-            string yclist = dv_config.ToTable().Rows[dgv]["yclist"].ToString();
+            string yclist = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
 
             dataLines = yclist.Split('\n');
 
@@ -843,7 +843,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 yc_list.Add((Convert.ToInt32(line)));
             }
 
-            string color = dv_config.ToTable().Rows[dgv]["customColor"].ToString();
+            string color = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
             if (color != "")
             {
                 dataLines = color.Split(',');

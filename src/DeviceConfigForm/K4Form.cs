@@ -734,10 +734,10 @@ namespace HID_SIMPLE.DeviceConfigForm
                     RgbData = cbo_RGB.SelectedIndex.ToString();
                 }
 
-                int selectIndex = dgv_config.SelectedRows[0].Index;
+                int rowIndex = dgv_config.SelectedRows[0].Index;
                 // The grid row index is used on a table copy of dv_config, so the grid and the
                 // view must list rows in the same order.
-                string id = dv_config.ToTable().Rows[selectIndex]["id"].ToString();
+                string id = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
 
                 // When renaming, the row being edited is excluded so that it can keep its own
                 // name.
@@ -785,8 +785,8 @@ namespace HID_SIMPLE.DeviceConfigForm
 
             try
             {
-                int selectIndex = dgv_config.SelectedRows[0].Index;
-                string yourid = dv_config.ToTable().Rows[selectIndex]["id"].ToString();
+                int rowIndex = dgv_config.SelectedRows[0].Index;
+                string yourid = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
                 string sql = "delete from yt_keyconfig where id=@id";
                 SQLite.ExecuteSql(sql, new SQLiteParameter("id", yourid));
                 getConfigList();
@@ -807,11 +807,11 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
 
             initShowKey();
-            int selectIndex = dgv_config.SelectedRows[0].Index;
-            txt_configName.Text = dv_config.ToTable().Rows[selectIndex]["configName"].ToString();
+            int rowIndex = dgv_config.SelectedRows[0].Index;
+            txt_configName.Text = dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
 
             // hid数据
-            string HidData = dv_config.ToTable().Rows[selectIndex]["HidData"].ToString();
+            string HidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
             string[] list = HidData.Split('\n');
             sendData_list.Clear();
             foreach (string s in list)
@@ -827,7 +827,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
 
             // RGB数据
-            HidData = dv_config.ToTable().Rows[selectIndex]["RgbData"].ToString();
+            HidData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
             // An empty RgbData means the preset was saved with lighting disabled; it loads as the
             // first mode.
             if (!HidData.Equals(""))
@@ -842,7 +842,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 
 
             // 消抖数据
-            HidData = dv_config.ToTable().Rows[selectIndex]["yclist"].ToString();
+            HidData = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
             list = HidData.Split('\n');
             yc_list.Clear();
             foreach (string s in list)
@@ -853,7 +853,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
 
             // 自定义颜色
-            HidData = dv_config.ToTable().Rows[selectIndex]["customColor"].ToString();
+            HidData = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
             // An empty colour field leaves the current colour swatch unchanged.
             if (HidData != "")
             {

@@ -740,8 +740,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                     RgbData = cbo_RGB.SelectedIndex.ToString();
                 }
 
-                int selectIndex = dgv_config.SelectedRows[0].Index;
-                string id = dv_config.ToTable().Rows[selectIndex]["id"].ToString();
+                int rowIndex = dgv_config.SelectedRows[0].Index;
+                string id = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
 
                 // The setup being changed may keep its own name.
                 string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
@@ -790,8 +790,8 @@ namespace HID_SIMPLE.DeviceConfigForm
 
             try
             {
-                int selectIndex = dgv_config.SelectedRows[0].Index;
-                string yourid = dv_config.ToTable().Rows[selectIndex]["id"].ToString();
+                int rowIndex = dgv_config.SelectedRows[0].Index;
+                string yourid = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
                 string sql = "delete from yt_keyconfig where id=@id";
                 SQLite.ExecuteSql(sql, new SQLiteParameter("id", yourid));
                 getConfigList();
@@ -814,10 +814,10 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
 
             initShowKey();
-            int selectIndex = dgv_config.SelectedRows[0].Index;
-            txt_configName.Text = dv_config.ToTable().Rows[selectIndex]["configName"].ToString();
+            int rowIndex = dgv_config.SelectedRows[0].Index;
+            txt_configName.Text = dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
 
-            string HidData = dv_config.ToTable().Rows[selectIndex]["HidData"].ToString();
+            string HidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
             string[] list = HidData.Split('\n');
             sendData_list.Clear();
             foreach (string s in list)
@@ -829,7 +829,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 handleConfig(data);
             }
 
-            HidData = dv_config.ToTable().Rows[selectIndex]["RgbData"].ToString();
+            HidData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
             if (!HidData.Equals(""))
             {
                 cbo_RGB.SelectedIndex = Convert.ToInt32(HidData);
@@ -839,7 +839,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 cbo_RGB.SelectedIndex = 0;
             }
 
-            HidData = dv_config.ToTable().Rows[selectIndex]["yclist"].ToString();
+            HidData = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
             list = HidData.Split('\n');
             yc_list.Clear();
             foreach (string s in list)
@@ -847,7 +847,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 yc_list.Add(Convert.ToInt32(s));
             }
 
-            HidData = dv_config.ToTable().Rows[selectIndex]["customColor"].ToString();
+            HidData = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
             if (HidData != "")
             {
                 list = HidData.Split(',');
