@@ -138,12 +138,12 @@ namespace HID_SIMPLE.DeviceConfigForm
 			// items before any report arrives.
 			for (int i = 0; i < 7; i++)
 			{
-				string text = Convert.ToString((byte)(i + 1), 16);
-				for (int num = 0; num < Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16) - 1; num++)
+				string keyData = Convert.ToString((byte)(i + 1), 16);
+				for (int j = 0; j < Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16) - 1; j++)
 				{
-					text += ",00";
+					keyData += ",00";
 				}
-				sendData_list.Add(text);
+				sendData_list.Add(keyData);
 				yc_list.Add(0);
 			}
 			getConfigList();
@@ -244,7 +244,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 			{
 				if (wDevice.IsConnected)
 				{
-					byte b = report.Data[0];
+					byte firstByte = report.Data[0];
 					if (report.Data.Length == 64 && report.Data[0] != 0)
 					{
 						_synccontext.Post(delegate
@@ -339,8 +339,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 					sendData_list[data[1] - 1] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
 					return;
 				}
-				string empty = Resources.str_empty;
-				empty = Resources.str_djhy + "：";
+				string caption = Resources.str_djhy + "：";
 				// Reads at most mulitKeyLen codes and stops at the first 0x00 or 0xFF. Each code
 				// is looked up by hex text through KeyCodeForm, which writes back selectKeyCode;
 				// the text before '★' is shown.
@@ -349,39 +348,39 @@ namespace HID_SIMPLE.DeviceConfigForm
 					isSearchKey = true;
 					selectKeyCode = Convert.ToString(data[2 + i], 16).PadLeft(2, '0');
 					new KeyCodeForm(this, null);
-					string[] array = selectKeyCode.Split('★');
+					string[] parts = selectKeyCode.Split('★');
 					KeyValue keyValue = new KeyValue();
-					empty = empty + array[0] + " ";
+					caption = caption + parts[0] + " ";
 				}
 				switch (data[1])
 				{
 				case 1:
 					sendData_list[0] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
-					btn_key1.Text = empty;
+					btn_key1.Text = caption;
 					break;
 				case 2:
 					sendData_list[1] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
-					btn_key2.Text = empty;
+					btn_key2.Text = caption;
 					break;
 				case 3:
 					sendData_list[2] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
-					btn_key3.Text = empty;
+					btn_key3.Text = caption;
 					break;
 				case 4:
 					sendData_list[3] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
-					btn_key4.Text = empty;
+					btn_key4.Text = caption;
 					break;
 				case 5:
 					sendData_list[4] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
-					btn_key5.Text = empty;
+					btn_key5.Text = caption;
 					break;
 				case 6:
 					sendData_list[5] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
-					btn_key6.Text = empty;
+					btn_key6.Text = caption;
 					break;
 				case 7:
 					sendData_list[6] = StrHelper.bytesToHexStr(data, Convert.ToByte(buding.KeyIDToDataLen(KeyboardID), 16), 1);
-					btn_key7.Text = empty;
+					btn_key7.Text = caption;
 					break;
 				}
 			}
@@ -393,51 +392,51 @@ namespace HID_SIMPLE.DeviceConfigForm
 				{
 					// Timing is big-endian over bytes 2 and 3, e.g. 0x01, 0x2C gives 300. Codes 88
 					// to 94 map to yc_list[0] to yc_list[6].
-					int num3 = (data[2] & 0xFF) << 8;
-					num3 |= data[3];
-					yc_list[0] = num3;
+					int yc = (data[2] & 0xFF) << 8;
+					yc |= data[3];
+					yc_list[0] = yc;
 					break;
 				}
 				case 89:
 				{
-					int num2 = (data[2] & 0xFF) << 8;
-					num2 |= data[3];
-					yc_list[1] = num2;
+					int yc = (data[2] & 0xFF) << 8;
+					yc |= data[3];
+					yc_list[1] = yc;
 					break;
 				}
 				case 90:
 				{
-					int num5 = (data[2] & 0xFF) << 8;
-					num5 |= data[3];
-					yc_list[2] = num5;
+					int yc = (data[2] & 0xFF) << 8;
+					yc |= data[3];
+					yc_list[2] = yc;
 					break;
 				}
 				case 91:
 				{
-					int num4 = (data[2] & 0xFF) << 8;
-					num4 |= data[3];
-					yc_list[3] = num4;
+					int yc = (data[2] & 0xFF) << 8;
+					yc |= data[3];
+					yc_list[3] = yc;
 					break;
 				}
 				case 92:
 				{
-					int num6 = (data[2] & 0xFF) << 8;
-					num6 |= data[3];
-					yc_list[4] = num6;
+					int yc = (data[2] & 0xFF) << 8;
+					yc |= data[3];
+					yc_list[4] = yc;
 					break;
 				}
 				case 93:
 				{
-					int num7 = (data[2] & 0xFF) << 8;
-					num7 |= data[3];
-					yc_list[5] = num7;
+					int yc = (data[2] & 0xFF) << 8;
+					yc |= data[3];
+					yc_list[5] = yc;
 					break;
 				}
 				case 94:
 				{
-					int num = (data[2] & 0xFF) << 8;
-					num |= data[3];
-					yc_list[6] = num;
+					int yc = (data[2] & 0xFF) << 8;
+					yc |= data[3];
+					yc_list[6] = yc;
 					break;
 				}
 				}
@@ -465,15 +464,15 @@ namespace HID_SIMPLE.DeviceConfigForm
 			}
 			for (int i = 0; i < sendData_list.Count; i++)
 			{
-				byte[] byData = StrHelper.HexStringToBytes(sendData_list[i]);
-				bool flag = hidSend(byData);
-				if (!flag)
+				byte[] packet = StrHelper.HexStringToBytes(sendData_list[i]);
+				bool sent = hidSend(packet);
+				if (!sent)
 				{
 					DSkinMessageBox.Show(Resources.ts_pzaj + (i + 1) + Resources.ts_pzsb);
 					return;
 				}
-				flag = hidSend(byData);
-				if (!flag)
+				sent = hidSend(packet);
+				if (!sent)
 				{
 					DSkinMessageBox.Show(Resources.ts_pzaj + (i + 1) + Resources.ts_pzsb);
 					return;
@@ -481,17 +480,17 @@ namespace HID_SIMPLE.DeviceConfigForm
 			}
 			if (cbo_RGB.Enabled)
 			{
-				string hexString = "57";
-				hexString = hexString + "," + Convert.ToString(cbo_RGB.SelectedIndex, 16);
-				byte[] byData2 = StrHelper.HexStringToBytes(hexString);
-				bool flag = hidSend(byData2);
-				if (!flag)
+				string command = "57";
+				command = command + "," + Convert.ToString(cbo_RGB.SelectedIndex, 16);
+				byte[] packet = StrHelper.HexStringToBytes(command);
+				bool sent = hidSend(packet);
+				if (!sent)
 				{
 					DSkinMessageBox.Show(Resources.ts_pzdsb);
 					return;
 				}
-				flag = hidSend(byData2);
-				if (!flag)
+				sent = hidSend(packet);
+				if (!sent)
 				{
 					DSkinMessageBox.Show(Resources.ts_pzdsb);
 					return;
@@ -502,18 +501,18 @@ namespace HID_SIMPLE.DeviceConfigForm
 					{
 						// The timing command is 88 + index, with the value as two hex bytes, e.g.
 						// index 0 with 300 gives "58,01,2c".
-						hexString = Convert.ToString((byte)(88 + j), 16);
-						string text = yc_list[j].ToString("x4");
-						hexString = hexString + "," + text.Substring(0, 2) + "," + text.Substring(2);
-						byData2 = StrHelper.HexStringToBytes(hexString);
-						flag = hidSend(byData2);
-						if (!flag)
+						command = Convert.ToString((byte)(88 + j), 16);
+						string ycHex = yc_list[j].ToString("x4");
+						command = command + "," + ycHex.Substring(0, 2) + "," + ycHex.Substring(2);
+						packet = StrHelper.HexStringToBytes(command);
+						sent = hidSend(packet);
+						if (!sent)
 						{
 							DSkinMessageBox.Show(Resources.ts_pzjgsjsb);
 							return;
 						}
-						flag = hidSend(byData2);
-						if (!flag)
+						sent = hidSend(packet);
+						if (!sent)
 						{
 							DSkinMessageBox.Show(Resources.ts_pzjgsjsb);
 							return;
@@ -575,14 +574,14 @@ namespace HID_SIMPLE.DeviceConfigForm
 		{
 			string hexString = "56";
 			byte[] byData = StrHelper.HexStringToBytes(hexString);
-			bool flag = hidSend(byData);
-			if (!flag)
+			bool sent = hidSend(byData);
+			if (!sent)
 			{
 				DSkinMessageBox.Show("进入烧录模式指令失败，请检查设备后重试");
 				return;
 			}
-			flag = hidSend(byData);
-			if (!flag)
+			sent = hidSend(byData);
+			if (!sent)
 			{
 				DSkinMessageBox.Show("进入烧录模式指令失败，请检查设备后重试2");
 			}
@@ -606,33 +605,33 @@ namespace HID_SIMPLE.DeviceConfigForm
 			}
 			try
 			{
-				string empty = string.Empty;
-				string text = "";
-				string text2 = "";
-				string text3 = "";
+				string customColor = string.Empty;
+				string hidData = "";
+				string yclist = "";
+				string rgbData = "";
 				for (int i = 0; i < sendData_list.Count; i++)
 				{
-					string text4 = sendData_list[i];
-					text = ((i != sendData_list.Count - 1) ? (text + text4 + "\n") : (text + text4));
+					string keyData = sendData_list[i];
+					hidData = ((i != sendData_list.Count - 1) ? (hidData + keyData + "\n") : (hidData + keyData));
 				}
 				for (int j = 0; j < yc_list.Count; j++)
 				{
-					text2 = ((j != yc_list.Count - 1) ? (text2 + yc_list[j] + "\n") : (text2 + yc_list[j]));
+					yclist = ((j != yc_list.Count - 1) ? (yclist + yc_list[j] + "\n") : (yclist + yc_list[j]));
 				}
 				if (cbo_RGB.Enabled)
 				{
-					text3 = cbo_RGB.SelectedIndex.ToString();
+					rgbData = cbo_RGB.SelectedIndex.ToString();
 				}
 				string cmdText = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
-				int num = Convert.ToInt32(Maticsoft.DBUtility.SQLite.GetSingle(cmdText, new SQLiteParameter[] { new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID) }));
-				if (num > 0)
+				int count = Convert.ToInt32(Maticsoft.DBUtility.SQLite.GetSingle(cmdText, new SQLiteParameter[] { new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID) }));
+				if (count > 0)
 				{
 					DSkinMessageBox.Show(Resources.ts_mcycz);
 					txt_configName.Focus();
 					return;
 				}
 				cmdText = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
-				Maticsoft.DBUtility.SQLite.ExecuteSql(cmdText, new SQLiteParameter[] { new SQLiteParameter("@HidData", text), new SQLiteParameter("@RgbData", text3), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", text2), new SQLiteParameter("@customColor", empty) });
+				Maticsoft.DBUtility.SQLite.ExecuteSql(cmdText, new SQLiteParameter[] { new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", customColor) });
 				DSkinMessageBox.Show(Resources.ts_bccg);
 				txt_configName.Text = "";
 				txt_configName.Focus();
@@ -662,37 +661,37 @@ namespace HID_SIMPLE.DeviceConfigForm
 			}
 			try
 			{
-				string text = "";
-				string text2 = "";
-				string empty = string.Empty;
+				string hidData = "";
+				string rgbData = "";
+				string yclist = string.Empty;
 				string customColor = "";
 				for (int i = 0; i < sendData_list.Count; i++)
 				{
-					string text3 = sendData_list[i];
-					text = ((i != sendData_list.Count - 1) ? (text + text3 + "\n") : (text + text3));
+					string keyData = sendData_list[i];
+					hidData = ((i != sendData_list.Count - 1) ? (hidData + keyData + "\n") : (hidData + keyData));
 				}
 				for (int j = 0; j < yc_list.Count; j++)
 				{
-					empty = ((j != yc_list.Count - 1) ? (empty + yc_list[j] + "\n") : (empty + yc_list[j]));
+					yclist = ((j != yc_list.Count - 1) ? (yclist + yc_list[j] + "\n") : (yclist + yc_list[j]));
 				}
 				if (cbo_RGB.Enabled)
 				{
-					text2 = cbo_RGB.SelectedIndex.ToString();
+					rgbData = cbo_RGB.SelectedIndex.ToString();
 				}
 				// The grid row index is used as the row index into the DataView's table, so the
 				// grid must stay bound to dv_config in the same order.
 				int index = dgv_config.SelectedRows[0].Index;
-				string text4 = dv_config.ToTable().Rows[index]["id"].ToString();
+				string id = dv_config.ToTable().Rows[index]["id"].ToString();
 				string cmdText = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
-				int num = Convert.ToInt32(Maticsoft.DBUtility.SQLite.GetSingle(cmdText, new SQLiteParameter[] { new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("KeyboardID", KeyboardID), new SQLiteParameter("@id", text4) }));
-				if (num > 0)
+				int count = Convert.ToInt32(Maticsoft.DBUtility.SQLite.GetSingle(cmdText, new SQLiteParameter[] { new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("KeyboardID", KeyboardID), new SQLiteParameter("@id", id) }));
+				if (count > 0)
 				{
 					DSkinMessageBox.Show(Resources.ts_mcycz);
 					txt_configName.Focus();
 					return;
 				}
 				cmdText = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
-				Maticsoft.DBUtility.SQLite.ExecuteSql(cmdText, new SQLiteParameter[] { new SQLiteParameter("@HidData", text), new SQLiteParameter("@RgbData", text2), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", empty), new SQLiteParameter("@customColor", customColor), new SQLiteParameter("@id", text4) });
+				Maticsoft.DBUtility.SQLite.ExecuteSql(cmdText, new SQLiteParameter[] { new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", customColor), new SQLiteParameter("@id", id) });
 				DSkinMessageBox.Show(Resources.ts_bccg);
 				txt_configName.Text = "";
 				txt_configName.Focus();
@@ -718,9 +717,9 @@ namespace HID_SIMPLE.DeviceConfigForm
 			try
 			{
 				int index = dgv_config.SelectedRows[0].Index;
-				string text = dv_config.ToTable().Rows[index]["id"].ToString();
+				string id = dv_config.ToTable().Rows[index]["id"].ToString();
 				string cmdText = "delete from yt_keyconfig where id=@id";
-				Maticsoft.DBUtility.SQLite.ExecuteSql(cmdText, new SQLiteParameter[] { new SQLiteParameter("id", text) });
+				Maticsoft.DBUtility.SQLite.ExecuteSql(cmdText, new SQLiteParameter[] { new SQLiteParameter("id", id) });
 				getConfigList();
 				txt_configName.Text = "";
 			}
@@ -744,46 +743,44 @@ namespace HID_SIMPLE.DeviceConfigForm
 			initShowKey();
 			int index = dgv_config.SelectedRows[0].Index;
 			txt_configName.Text = dv_config.ToTable().Rows[index]["configName"].ToString();
-			string text = dv_config.ToTable().Rows[index]["HidData"].ToString();
-			string[] array = text.Split('\n');
+			string hidData = dv_config.ToTable().Rows[index]["HidData"].ToString();
+			string[] lines = hidData.Split('\n');
 			sendData_list.Clear();
-			string[] array2 = array;
-			foreach (string text2 in array2)
+			foreach (string keyData in lines)
 			{
 				// Each stored line lacks the length byte, so it is prepended here to make the line
 				// parse like a device report in handleConfig.
-				string hexString = buding.KeyIDToDataLen(KeyboardID) + "," + text2;
-				byte[] data = StrHelper.HexStringToBytes(hexString);
-				sendData_list.Add(text2);
+				string record = buding.KeyIDToDataLen(KeyboardID) + "," + keyData;
+				byte[] data = StrHelper.HexStringToBytes(record);
+				sendData_list.Add(keyData);
 				handleConfig(data);
 			}
-			text = dv_config.ToTable().Rows[index]["RgbData"].ToString();
-			if (!text.Equals(""))
+			string rgbData = dv_config.ToTable().Rows[index]["RgbData"].ToString();
+			if (!rgbData.Equals(""))
 			{
 				cbo_RGB.Enabled = true;
-				cbo_RGB.SelectedIndex = Convert.ToInt32(text);
+				cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
 			}
 			else
 			{
 				cbo_RGB.SelectedIndex = 0;
 			}
-			text = dv_config.ToTable().Rows[index]["yclist"].ToString();
-			array = text.Split('\n');
+			string yclist = dv_config.ToTable().Rows[index]["yclist"].ToString();
+			lines = yclist.Split('\n');
 			yc_list.Clear();
-			string[] array3 = array;
-			foreach (string val in array3)
+			foreach (string val in lines)
 			{
 				yc_list.Add(Convert.ToInt32(val));
 			}
-			text = dv_config.ToTable().Rows[index]["customColor"].ToString();
+			string customColor = dv_config.ToTable().Rows[index]["customColor"].ToString();
 			// customColor is read as "r,g,b" in decimal. An empty value leaves the swatch as it
 			// is.
-			if (text != "")
+			if (customColor != "")
 			{
-				array = text.Split(',');
-				int red = Convert.ToInt32(array[0]);
-				int green = Convert.ToInt32(array[1]);
-				int blue = Convert.ToInt32(array[2]);
+				string[] parts = customColor.Split(',');
+				int red = Convert.ToInt32(parts[0]);
+				int green = Convert.ToInt32(parts[1]);
+				int blue = Convert.ToInt32(parts[2]);
 				lab_selectColor.BackColor = Color.FromArgb(red, green, blue);
 			}
 		}
