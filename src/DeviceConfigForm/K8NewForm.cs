@@ -139,12 +139,12 @@ namespace HID_SIMPLE.DeviceConfigForm
 				// number followed by KeyIDToDataLen-1 zero bytes. This keeps sendData_list at
 				// exactly eight entries, so a save before any device report still sends a record
 				// for every key.
-				string text = Convert.ToString((byte)(i + 1), 16);
+				string keyData = Convert.ToString((byte)(i + 1), 16);
 				for (int j = 0; j < Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16) - 1; j++)
 				{
-					text += ",00";
+					keyData += ",00";
 				}
-				sendData_list.Add(text);
+				sendData_list.Add(keyData);
 				yc_list.Add(0);
 			}
 			getConfigList();
@@ -159,8 +159,8 @@ namespace HID_SIMPLE.DeviceConfigForm
 		{
 			try
 			{
-				string selectCmmandText = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
-				DataTable dataTable = Maticsoft.DBUtility.SQLite.Query(selectCmmandText, new SQLiteParameter("@KeyboardID", base.KeyboardID)).Tables[0];
+				string sql = "select * from yt_keyconfig where KeyboardID=@KeyboardID";
+				DataTable dataTable = Maticsoft.DBUtility.SQLite.Query(sql, new SQLiteParameter("@KeyboardID", base.KeyboardID)).Tables[0];
 				dv_config = dataTable.AsDataView();
 				dgv_config.AutoGenerateColumns = false;
 				dgv_config.DataSource = dv_config;
@@ -205,8 +205,8 @@ namespace HID_SIMPLE.DeviceConfigForm
 						// twice, the same way every command in this form is repeated.
 						if (!chb_auto.Checked)
 						{
-							string text = "55";
-							byte[] arrSend = SpecialFunction.StrHelper.HexStringToBytes(text);
+							string command = "55";
+							byte[] arrSend = SpecialFunction.StrHelper.HexStringToBytes(command);
 							Trace.WriteLine(hidSend(arrSend));
 							Trace.WriteLine(hidSend(arrSend));
 						}
@@ -227,11 +227,11 @@ namespace HID_SIMPLE.DeviceConfigForm
 			{
 				return false;
 			}
-			byte[] array = new byte[byData.Length + 1];
-			array[0] = (byte)byData.Length;
-			Array.Copy(byData, 0, array, 1, byData.Length);
+			byte[] buffer = new byte[byData.Length + 1];
+			buffer[0] = (byte)byData.Length;
+			Array.Copy(byData, 0, buffer, 1, byData.Length);
 			HidReport hidReport = wDevice.CreateReport();
-			hidReport.Data = array;
+			hidReport.Data = buffer;
 			Thread.Sleep(20);
 			return wDevice.WriteReport(hidReport, 500);
 		}
@@ -249,7 +249,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 				{
 					return;
 				}
-				byte num = report.Data[0];
+				byte payloadLength = report.Data[0];
 				if (report.Data.Length == 64 && report.Data[0] != 0)
 				{
 					_synccontext.Post(delegate
@@ -343,13 +343,13 @@ namespace HID_SIMPLE.DeviceConfigForm
 				}
 				else
 				{
-					string str = Resources.str_empty;
+					string keyText = Resources.str_empty;
 					switch (data[2])
 					{
 					case 1:
 					{
-						str = Resources.str_jp + ":";
-						string[] array;
+						keyText = Resources.str_jp + ":";
+						string[] parts;
 						// Each lookup sets selectKeyCode, builds the matching form with this page
 						// as owner, and shows the text before '★' in selectKeyCode. The modifier
 						// in data[3] is looked up only when it is non-zero.
@@ -358,36 +358,36 @@ namespace HID_SIMPLE.DeviceConfigForm
 							isSearchKey = true;
 							selectKeyCode = data[3].ToString();
 							CommonKeyForm.compositekeyForm compositekeyForm = new CommonKeyForm.compositekeyForm(this);
-							array = selectKeyCode.Split('★');
-							str = str + array[0] + " ";
+							parts = selectKeyCode.Split('★');
+							keyText = keyText + parts[0] + " ";
 							selectKeyCode = "";
 						}
 						isSearchKey = true;
 						selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
 						CommonKeyForm.KeyCodeForm keyCodeForm = new CommonKeyForm.KeyCodeForm(this, null);
-						array = selectKeyCode.Split('★');
-						str += array[0];
+						parts = selectKeyCode.Split('★');
+						keyText += parts[0];
 						selectKeyCode = "";
 						break;
 					}
 					case 2:
-						str = Resources.str_sb + ":" + HID_SIMPLE.CLS.buding.MouseIndexToName(HID_SIMPLE.CLS.buding.MouseToIndex(data[3])) + " ";
-						str = str + "X:" + data[4] + " ";
-						str = str + "Y:" + data[5] + " ";
-						str = str + Resources.str_gl + "：" + data[6];
+						keyText = Resources.str_sb + ":" + HID_SIMPLE.CLS.buding.MouseIndexToName(HID_SIMPLE.CLS.buding.MouseToIndex(data[3])) + " ";
+						keyText = keyText + "X:" + data[4] + " ";
+						keyText = keyText + "Y:" + data[5] + " ";
+						keyText = keyText + Resources.str_gl + "：" + data[6];
 						break;
 					case 3:
 					{
 						isSearchKey = true;
 						selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
 						CommonKeyForm.KeyMediaForm keyMediaForm = new CommonKeyForm.KeyMediaForm(this);
-						string[] array = selectMediaCode.Split('★');
-						str = array[0];
+						string[] parts = selectMediaCode.Split('★');
+						keyText = parts[0];
 						break;
 					}
 					case 4:
 					{
-						str = Resources.str_djhy + "：";
+						keyText = Resources.str_djhy + "：";
 						// Sequence keys start at data[4]. There are at most mulitKeyLen (9) of
 						// them, and the list ends early at a 0 or 255 byte or at the end of the
 						// buffer.
@@ -404,9 +404,9 @@ namespace HID_SIMPLE.DeviceConfigForm
 							isSearchKey = true;
 							selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
 							CommonKeyForm.KeyCodeForm keyCodeForm = new CommonKeyForm.KeyCodeForm(this, null);
-							string[] array = selectKeyCode.Split('★');
+							string[] parts = selectKeyCode.Split('★');
 							HID_SIMPLE.CLS.KeyValue keyValue = new HID_SIMPLE.CLS.KeyValue();
-							str = str + array[0] + " ";
+							keyText = keyText + parts[0] + " ";
 						}
 						break;
 					}
@@ -417,35 +417,35 @@ namespace HID_SIMPLE.DeviceConfigForm
 					{
 					case 1:
 						sendData_list[0] = SpecialFunction.StrHelper.bytesToHexStr(data, Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
-						btn_key1.Text = str;
+						btn_key1.Text = keyText;
 						break;
 					case 2:
 						sendData_list[1] = SpecialFunction.StrHelper.bytesToHexStr(data, Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
-						btn_key2.Text = str;
+						btn_key2.Text = keyText;
 						break;
 					case 3:
 						sendData_list[2] = SpecialFunction.StrHelper.bytesToHexStr(data, Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
-						btn_key3.Text = str;
+						btn_key3.Text = keyText;
 						break;
 					case 4:
 						sendData_list[3] = SpecialFunction.StrHelper.bytesToHexStr(data, Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
-						btn_key4.Text = str;
+						btn_key4.Text = keyText;
 						break;
 					case 5:
 						sendData_list[4] = SpecialFunction.StrHelper.bytesToHexStr(data, Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
-						btn_key5.Text = str;
+						btn_key5.Text = keyText;
 						break;
 					case 6:
 						sendData_list[5] = SpecialFunction.StrHelper.bytesToHexStr(data, Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
-						btn_key6.Text = str;
+						btn_key6.Text = keyText;
 						break;
 					case 7:
 						sendData_list[6] = SpecialFunction.StrHelper.bytesToHexStr(data, Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
-						btn_key7.Text = str;
+						btn_key7.Text = keyText;
 						break;
 					case 8:
 						sendData_list[7] = SpecialFunction.StrHelper.bytesToHexStr(data, Convert.ToByte(HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID), 16), 1);
-						btn_key8.Text = str;
+						btn_key8.Text = keyText;
 						break;
 					}
 				}
@@ -458,50 +458,50 @@ namespace HID_SIMPLE.DeviceConfigForm
 				{
 					// Big-endian 16-bit value. For example, bytes 0x01 0x2C give 300. Codes 88..95
 					// map to keys 1..8, the same codes btn_save writes back.
-					int num8 = ((data[2] & 0xFF) << 8) | data[3];
-					yc_list[0] = num8;
+					int yc = ((data[2] & 0xFF) << 8) | data[3];
+					yc_list[0] = yc;
 					break;
 				}
 				case 89:
 				{
-					int num7 = ((data[2] & 0xFF) << 8) | data[3];
-					yc_list[1] = num7;
+					int yc = ((data[2] & 0xFF) << 8) | data[3];
+					yc_list[1] = yc;
 					break;
 				}
 				case 90:
 				{
-					int num6 = ((data[2] & 0xFF) << 8) | data[3];
-					yc_list[2] = num6;
+					int yc = ((data[2] & 0xFF) << 8) | data[3];
+					yc_list[2] = yc;
 					break;
 				}
 				case 91:
 				{
-					int num5 = ((data[2] & 0xFF) << 8) | data[3];
-					yc_list[3] = num5;
+					int yc = ((data[2] & 0xFF) << 8) | data[3];
+					yc_list[3] = yc;
 					break;
 				}
 				case 92:
 				{
-					int num4 = ((data[2] & 0xFF) << 8) | data[3];
-					yc_list[4] = num4;
+					int yc = ((data[2] & 0xFF) << 8) | data[3];
+					yc_list[4] = yc;
 					break;
 				}
 				case 93:
 				{
-					int num3 = ((data[2] & 0xFF) << 8) | data[3];
-					yc_list[5] = num3;
+					int yc = ((data[2] & 0xFF) << 8) | data[3];
+					yc_list[5] = yc;
 					break;
 				}
 				case 94:
 				{
-					int num2 = ((data[2] & 0xFF) << 8) | data[3];
-					yc_list[6] = num2;
+					int yc = ((data[2] & 0xFF) << 8) | data[3];
+					yc_list[6] = yc;
 					break;
 				}
 				case 95:
 				{
-					int num = ((data[2] & 0xFF) << 8) | data[3];
-					yc_list[7] = num;
+					int yc = ((data[2] & 0xFF) << 8) | data[3];
+					yc_list[7] = yc;
 					break;
 				}
 				}
@@ -511,10 +511,10 @@ namespace HID_SIMPLE.DeviceConfigForm
 				// The device sends the channels in the order G, R, B, so data[2] becomes Color.G
 				// and data[3] becomes Color.R. btn_save sends them back in that same G, R, B
 				// order.
-				int red = data[2];
-				int green = data[3];
+				int green = data[2];
+				int red = data[3];
 				int blue = data[4];
-				lab_selectColor.BackColor = Color.FromArgb(green, red, blue);
+				lab_selectColor.BackColor = Color.FromArgb(red, green, blue);
 				colorDialog1.Color = lab_selectColor.BackColor;
 			}
 			else
@@ -548,14 +548,14 @@ namespace HID_SIMPLE.DeviceConfigForm
 			for (int i = 0; i < sendData_list.Count; i++)
 			{
 				byte[] arrSend = SpecialFunction.StrHelper.HexStringToBytes(sendData_list[i]);
-				bool flag = hidSend(arrSend);
-				if (!flag)
+				bool sent = hidSend(arrSend);
+				if (!sent)
 				{
 					DSkinMessageBox.Show(Resources.ts_pzaj + (i + 1) + Resources.ts_pzsb);
 					return;
 				}
-				flag = hidSend(arrSend);
-				if (!flag)
+				sent = hidSend(arrSend);
+				if (!sent)
 				{
 					DSkinMessageBox.Show(Resources.ts_pzaj + (i + 1) + Resources.ts_pzsb);
 					return;
@@ -565,34 +565,34 @@ namespace HID_SIMPLE.DeviceConfigForm
 			// sent.
 			if (cbo_RGB.Enabled)
 			{
-				string text = "57";
-				text = text + "," + Convert.ToString(cbo_RGB.SelectedIndex, 16);
-				byte[] arrSend = SpecialFunction.StrHelper.HexStringToBytes(text);
-				bool flag = hidSend(arrSend);
-				if (!flag)
+				string command = "57";
+				command = command + "," + Convert.ToString(cbo_RGB.SelectedIndex, 16);
+				byte[] arrSend = SpecialFunction.StrHelper.HexStringToBytes(command);
+				bool sent = hidSend(arrSend);
+				if (!sent)
 				{
 					DSkinMessageBox.Show(Resources.ts_pzdsb);
 					return;
 				}
-				flag = hidSend(arrSend);
-				if (!flag)
+				sent = hidSend(arrSend);
+				if (!sent)
 				{
 					DSkinMessageBox.Show(Resources.ts_pzdsb);
 					return;
 				}
 				if (cbo_RGB.Text == Resources.str_RGB_custom)
 				{
-					text = "70";
-					text = text + "," + Convert.ToString(lab_selectColor.BackColor.G, 16) + "," + Convert.ToString(lab_selectColor.BackColor.R, 16) + "," + Convert.ToString(lab_selectColor.BackColor.B, 16);
-					arrSend = SpecialFunction.StrHelper.HexStringToBytes(text);
-					flag = hidSend(arrSend);
-					if (!flag)
+					command = "70";
+					command = command + "," + Convert.ToString(lab_selectColor.BackColor.G, 16) + "," + Convert.ToString(lab_selectColor.BackColor.R, 16) + "," + Convert.ToString(lab_selectColor.BackColor.B, 16);
+					arrSend = SpecialFunction.StrHelper.HexStringToBytes(command);
+					sent = hidSend(arrSend);
+					if (!sent)
 					{
 						DSkinMessageBox.Show(Resources.ts_pzdsb);
 						return;
 					}
-					flag = hidSend(arrSend);
-					if (!flag)
+					sent = hidSend(arrSend);
+					if (!sent)
 					{
 						DSkinMessageBox.Show(Resources.ts_pzdsb);
 						return;
@@ -605,18 +605,18 @@ namespace HID_SIMPLE.DeviceConfigForm
 				{
 					// Builds the command code, value high byte and value low byte. For example,
 					// key 1 with 300 gives "58,01,2c".
-					string text2 = Convert.ToString((byte)(88 + j), 16);
-					string text3 = yc_list[j].ToString("x4");
-					text2 = text2 + "," + text3.Substring(0, 2) + "," + text3.Substring(2);
-					byte[] arrSend = SpecialFunction.StrHelper.HexStringToBytes(text2);
-					bool flag = hidSend(arrSend);
-					if (!flag)
+					string command = Convert.ToString((byte)(88 + j), 16);
+					string ycHex = yc_list[j].ToString("x4");
+					command = command + "," + ycHex.Substring(0, 2) + "," + ycHex.Substring(2);
+					byte[] arrSend = SpecialFunction.StrHelper.HexStringToBytes(command);
+					bool sent = hidSend(arrSend);
+					if (!sent)
 					{
 						DSkinMessageBox.Show(Resources.ts_pzjgsjsb);
 						return;
 					}
-					flag = hidSend(arrSend);
-					if (!flag)
+					sent = hidSend(arrSend);
+					if (!sent)
 					{
 						DSkinMessageBox.Show(Resources.ts_pzjgsjsb);
 						return;
@@ -670,14 +670,14 @@ namespace HID_SIMPLE.DeviceConfigForm
 		private void button1_Click(object sender, EventArgs e)
 		{
 			byte[] arrSend = SpecialFunction.StrHelper.HexStringToBytes("56");
-			bool flag = hidSend(arrSend);
-			if (!flag)
+			bool sent = hidSend(arrSend);
+			if (!sent)
 			{
 				DSkinMessageBox.Show("进入烧录模式指令失败，请检查设备后重试");
 				return;
 			}
-			flag = hidSend(arrSend);
-			if (!flag)
+			sent = hidSend(arrSend);
+			if (!sent)
 			{
 				DSkinMessageBox.Show("进入烧录模式指令失败，请检查设备后重试2");
 			}
@@ -702,47 +702,47 @@ namespace HID_SIMPLE.DeviceConfigForm
 			}
 			try
 			{
-				string text = "";
-				string text2 = "";
-				string text3 = "";
-				string text4 = "";
+				string hidData = "";
+				string rgbData = "";
+				string yclist = "";
+				string customColor = "";
 				for (int i = 0; i < sendData_list.Count; i++)
 				{
-					string text5 = sendData_list[i];
+					string keyData = sendData_list[i];
 					if (i == sendData_list.Count - 1)
 					{
-						text += text5;
+						hidData += keyData;
 					}
 					else
 					{
-						text = text + text5 + "\n";
+						hidData = hidData + keyData + "\n";
 					}
 				}
 				for (int j = 0; j < yc_list.Count; j++)
 				{
 					if (j == yc_list.Count - 1)
 					{
-						text3 += yc_list[j];
+						yclist += yc_list[j];
 					}
 					else
 					{
-						text3 = text3 + yc_list[j] + "\n";
+						yclist = yclist + yc_list[j] + "\n";
 					}
 				}
-				text4 = lab_selectColor.BackColor.R + "," + lab_selectColor.BackColor.G + "," + lab_selectColor.BackColor.B;
+				customColor = lab_selectColor.BackColor.R + "," + lab_selectColor.BackColor.G + "," + lab_selectColor.BackColor.B;
 				if (cbo_RGB.Enabled)
 				{
-					text2 = cbo_RGB.SelectedIndex.ToString();
+					rgbData = cbo_RGB.SelectedIndex.ToString();
 				}
-				string selectCmmandText = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
-				if (Convert.ToInt32(Maticsoft.DBUtility.SQLite.GetSingle(selectCmmandText, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", base.KeyboardID))) > 0)
+				string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
+				if (Convert.ToInt32(Maticsoft.DBUtility.SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", base.KeyboardID))) > 0)
 				{
 					DSkinMessageBox.Show(Resources.ts_mcycz);
 					txt_configName.Focus();
 					return;
 				}
-				selectCmmandText = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
-				Maticsoft.DBUtility.SQLite.ExecuteSql(selectCmmandText, new SQLiteParameter("@HidData", text), new SQLiteParameter("@RgbData", text2), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", base.KeyboardID), new SQLiteParameter("@yclist", text3), new SQLiteParameter("@customColor", text4));
+				sql = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
+				Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", base.KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", customColor));
 				DSkinMessageBox.Show(Resources.ts_bccg);
 				txt_configName.Text = "";
 				txt_configName.Focus();
@@ -772,50 +772,50 @@ namespace HID_SIMPLE.DeviceConfigForm
 			}
 			try
 			{
-				string text = "";
-				string text2 = "";
+				string hidData = "";
+				string yclist = "";
 				for (int i = 0; i < sendData_list.Count; i++)
 				{
-					string text3 = sendData_list[i];
+					string keyData = sendData_list[i];
 					if (i == sendData_list.Count - 1)
 					{
-						text += text3;
+						hidData += keyData;
 					}
 					else
 					{
-						text = text + text3 + "\n";
+						hidData = hidData + keyData + "\n";
 					}
 				}
 				for (int j = 0; j < yc_list.Count; j++)
 				{
 					if (j == yc_list.Count - 1)
 					{
-						text2 += yc_list[j];
+						yclist += yc_list[j];
 					}
 					else
 					{
-						text2 = text2 + yc_list[j] + "\n";
+						yclist = yclist + yc_list[j] + "\n";
 					}
 				}
-				string text4 = lab_selectColor.BackColor.R + "," + lab_selectColor.BackColor.G + "," + lab_selectColor.BackColor.B;
-				string text5 = "";
+				string customColor = lab_selectColor.BackColor.R + "," + lab_selectColor.BackColor.G + "," + lab_selectColor.BackColor.B;
+				string rgbData = "";
 				if (cbo_RGB.Enabled)
 				{
-					text5 = cbo_RGB.SelectedIndex.ToString();
+					rgbData = cbo_RGB.SelectedIndex.ToString();
 				}
 				int index = dgv_config.SelectedRows[0].Index;
 				// The selected grid row index is used as an index into the DataView's rows, so the
 				// grid and dv_config must stay in the same order.
-				string strValue = dv_config.ToTable().Rows[index]["id"].ToString();
-				string selectCmmandText = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
-				if (Convert.ToInt32(Maticsoft.DBUtility.SQLite.GetSingle(selectCmmandText, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("KeyboardID", base.KeyboardID), new SQLiteParameter("@id", strValue))) > 0)
+				string id = dv_config.ToTable().Rows[index]["id"].ToString();
+				string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
+				if (Convert.ToInt32(Maticsoft.DBUtility.SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("KeyboardID", base.KeyboardID), new SQLiteParameter("@id", id))) > 0)
 				{
 					DSkinMessageBox.Show(Resources.ts_mcycz);
 					txt_configName.Focus();
 					return;
 				}
-				selectCmmandText = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
-				Maticsoft.DBUtility.SQLite.ExecuteSql(selectCmmandText, new SQLiteParameter("@HidData", text), new SQLiteParameter("@RgbData", text5), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", base.KeyboardID), new SQLiteParameter("@yclist", text2), new SQLiteParameter("@customColor", text4), new SQLiteParameter("@id", strValue));
+				sql = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
+				Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", base.KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", customColor), new SQLiteParameter("@id", id));
 				DSkinMessageBox.Show(Resources.ts_bccg);
 				txt_configName.Text = "";
 				txt_configName.Focus();
@@ -841,9 +841,9 @@ namespace HID_SIMPLE.DeviceConfigForm
 			try
 			{
 				int index = dgv_config.SelectedRows[0].Index;
-				string text = dv_config.ToTable().Rows[index]["id"].ToString();
-				string selectCmmandText = "delete from yt_keyconfig where id=@id";
-				Maticsoft.DBUtility.SQLite.ExecuteSql(selectCmmandText, new SQLiteParameter("id", text));
+				string id = dv_config.ToTable().Rows[index]["id"].ToString();
+				string sql = "delete from yt_keyconfig where id=@id";
+				Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter("id", id));
 				getConfigList();
 				txt_configName.Text = "";
 			}
@@ -868,45 +868,44 @@ namespace HID_SIMPLE.DeviceConfigForm
 			initShowKey();
 			int index = dgv_config.SelectedRows[0].Index;
 			txt_configName.Text = dv_config.ToTable().Rows[index]["configName"].ToString();
-			string text = dv_config.ToTable().Rows[index]["HidData"].ToString();
-			string[] array = text.Split('\n');
+			string hidData = dv_config.ToTable().Rows[index]["HidData"].ToString();
+			string[] lines = hidData.Split('\n');
 			sendData_list.Clear();
-			string[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			for (int i = 0; i < lines.Length; i++)
 			{
-				string text2 = array2[i];
-				string hexString = HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID) + "," + text2;
-				byte[] byData = SpecialFunction.StrHelper.HexStringToBytes(hexString);
-				sendData_list.Add(text2);
-				handleConfig(byData);
+				string keyData = lines[i];
+				string record = HID_SIMPLE.CLS.buding.KeyIDToDataLen(base.KeyboardID) + "," + keyData;
+				byte[] report = SpecialFunction.StrHelper.HexStringToBytes(record);
+				sendData_list.Add(keyData);
+				handleConfig(report);
 			}
-			text = dv_config.ToTable().Rows[index]["RgbData"].ToString();
-			if (!text.Equals(""))
+			string rgbData = dv_config.ToTable().Rows[index]["RgbData"].ToString();
+			if (!rgbData.Equals(""))
 			{
 				cbo_RGB.Enabled = true;
-				cbo_RGB.SelectedIndex = Convert.ToInt32(text);
+				cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
 			}
 			else
 			{
 				cbo_RGB.SelectedIndex = 0;
 			}
-			text = dv_config.ToTable().Rows[index]["yclist"].ToString();
-			if (text != "")
+			string yclist = dv_config.ToTable().Rows[index]["yclist"].ToString();
+			if (yclist != "")
 			{
-				array = text.Split('\n');
+				lines = yclist.Split('\n');
 				yc_list.Clear();
-				for (int j = 0; j < array.Length; j++)
+				for (int j = 0; j < lines.Length; j++)
 				{
-					yc_list.Add(Convert.ToInt32(array[j]));
+					yc_list.Add(Convert.ToInt32(lines[j]));
 				}
 			}
-			text = dv_config.ToTable().Rows[index]["customColor"].ToString();
-			if (text != "")
+			string customColor = dv_config.ToTable().Rows[index]["customColor"].ToString();
+			if (customColor != "")
 			{
-				array = text.Split(',');
-				int red = Convert.ToInt32(array[0]);
-				int green = Convert.ToInt32(array[1]);
-				int blue = Convert.ToInt32(array[2]);
+				string[] parts = customColor.Split(',');
+				int red = Convert.ToInt32(parts[0]);
+				int green = Convert.ToInt32(parts[1]);
+				int blue = Convert.ToInt32(parts[2]);
 				// The stored colour is R,G,B, unlike the G,R,B order used on the device.
 				lab_selectColor.BackColor = Color.FromArgb(red, green, blue);
 			}
