@@ -349,7 +349,6 @@ namespace HID_SIMPLE.DeviceConfigForm
 					selectKeyCode = Convert.ToString(data[2 + i], 16).PadLeft(2, '0');
 					new KeyCodeForm(this, null);
 					string[] parts = selectKeyCode.Split('★');
-					KeyValue keyValue = new KeyValue();
 					caption = caption + parts[0] + " ";
 				}
 				switch (data[1])

@@ -357,14 +357,14 @@ namespace HID_SIMPLE.DeviceConfigForm
 						{
 							isSearchKey = true;
 							selectKeyCode = data[3].ToString();
-							CommonKeyForm.compositekeyForm compositekeyForm = new CommonKeyForm.compositekeyForm(this);
+							new CommonKeyForm.compositekeyForm(this);
 							parts = selectKeyCode.Split('★');
 							keyText = keyText + parts[0] + " ";
 							selectKeyCode = "";
 						}
 						isSearchKey = true;
 						selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
-						CommonKeyForm.KeyCodeForm keyCodeForm = new CommonKeyForm.KeyCodeForm(this, null);
+						new CommonKeyForm.KeyCodeForm(this, null);
 						parts = selectKeyCode.Split('★');
 						keyText += parts[0];
 						selectKeyCode = "";
@@ -380,7 +380,7 @@ namespace HID_SIMPLE.DeviceConfigForm
 					{
 						isSearchKey = true;
 						selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
-						CommonKeyForm.KeyMediaForm keyMediaForm = new CommonKeyForm.KeyMediaForm(this);
+						new CommonKeyForm.KeyMediaForm(this);
 						string[] parts = selectMediaCode.Split('★');
 						keyText = parts[0];
 						break;
@@ -403,9 +403,8 @@ namespace HID_SIMPLE.DeviceConfigForm
 							}
 							isSearchKey = true;
 							selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
-							CommonKeyForm.KeyCodeForm keyCodeForm = new CommonKeyForm.KeyCodeForm(this, null);
+							new CommonKeyForm.KeyCodeForm(this, null);
 							string[] parts = selectKeyCode.Split('★');
-							HID_SIMPLE.CLS.KeyValue keyValue = new HID_SIMPLE.CLS.KeyValue();
 							keyText = keyText + parts[0] + " ";
 						}
 						break;
