@@ -765,10 +765,10 @@ namespace HID_SIMPLE.DeviceConfigForm
             int rowIndex = dgv_config.SelectedRows[0].Index;
             txt_configName.Text = dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
 
-            string HidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
-            string[] list = HidData.Split('\n');
+            string hidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
+            string[] lines = hidData.Split('\n');
             sendData_list.Clear();
-            foreach (string s in list)
+            foreach (string s in lines)
             {
                 // With its length byte in front, a stored record reads like a keypad report.
                 string str = buding.KeyIDToDataLen(KeyboardID) + "," + s;
@@ -777,23 +777,23 @@ namespace HID_SIMPLE.DeviceConfigForm
                 handleConfig(data);
             }
 
-            HidData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
-            if (!HidData.Equals(""))
+            string rgbData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
+            if (!rgbData.Equals(""))
             {
-                cbo_RGB.SelectedIndex = Convert.ToInt32(HidData);
+                cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
             }
             else
             {
                 cbo_RGB.SelectedIndex = 0;
             }
 
-            HidData = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
-            if (HidData != "")
+            string customColor = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
+            if (customColor != "")
             {
-                list = HidData.Split(',');
-                int usercolorR = Convert.ToInt32(list[0]);
-                int usercolorG = Convert.ToInt32(list[1]);
-                int usercolorB = Convert.ToInt32(list[2]);
+                string[] parts = customColor.Split(',');
+                int usercolorR = Convert.ToInt32(parts[0]);
+                int usercolorG = Convert.ToInt32(parts[1]);
+                int usercolorB = Convert.ToInt32(parts[2]);
                 lab_selectColor.BackColor = Color.FromArgb(usercolorR, usercolorG, usercolorB);
             }
         }

@@ -353,12 +353,12 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x04 && data[1] == 0x64)//灯光颜色
             {
-                int ccc1 = data[2];
-                int ccc2 = data[3];
-                int ccc3 = data[4];
+                int g = data[2];
+                int r = data[3];
+                int b = data[4];
                 // The device sends G, R, B. For example, 04 64 10 20 30 gives R=0x20, G=0x10,
                 // B=0x30.
-                lab_selectColor.BackColor = Color.FromArgb(ccc2, ccc1, ccc3);
+                lab_selectColor.BackColor = Color.FromArgb(r, g, b);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else if (data[0] == 0x03)//elo值
@@ -760,12 +760,12 @@ namespace HID_SIMPLE.DeviceConfigForm
             initShowKey();
             int xuhao = dgv_config.SelectedRows[0].Index;
             txt_configName.Text = dv_config.ToTable().Rows[xuhao]["configName"].ToString();
-            string kv_data = dv_config.ToTable().Rows[xuhao]["HidData"].ToString();
-            string[] datas = kv_data.Split('\n');
+            string hidData = dv_config.ToTable().Rows[xuhao]["HidData"].ToString();
+            string[] lines = hidData.Split('\n');
             // The list is rebuilt from the stored rows. handleConfig then overwrites entry
             // data[1]-1, so rows must be stored in key order 1 to 5.
             sendData_list.Clear();
-            foreach (string k in datas)
+            foreach (string k in lines)
             {
                 // Prepends the length byte so that handleConfig sees the same layout as a device
                 // report.
@@ -774,35 +774,35 @@ namespace HID_SIMPLE.DeviceConfigForm
                 sendData_list.Add(k);
                 handleConfig(sendbyte);
             }
-            kv_data = dv_config.ToTable().Rows[xuhao]["RgbData"].ToString();
+            string rgbData = dv_config.ToTable().Rows[xuhao]["RgbData"].ToString();
             // An empty value, saved while the LED combo was disabled, falls back to the first
             // mode.
-            if (!kv_data.Equals(""))
+            if (!rgbData.Equals(""))
             {
                 cbo_RGB.Enabled = true;
-                cbo_RGB.SelectedIndex = Convert.ToInt32(kv_data);
+                cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
             }
             else
             {
                 cbo_RGB.SelectedIndex = 0;
             }
-            kv_data = dv_config.ToTable().Rows[xuhao]["yclist"].ToString();
-            if (kv_data != "")
+            string yclist = dv_config.ToTable().Rows[xuhao]["yclist"].ToString();
+            if (yclist != "")
             {
-                datas = kv_data.Split('\n');
+                lines = yclist.Split('\n');
                 yc_list.Clear();
-                foreach (string yc in datas)
+                foreach (string yc in lines)
                 {
                     yc_list.Add(Convert.ToInt32(yc));
                 }
             }
-            kv_data = dv_config.ToTable().Rows[xuhao]["customColor"].ToString();
-            if (kv_data != "")
+            string customColor = dv_config.ToTable().Rows[xuhao]["customColor"].ToString();
+            if (customColor != "")
             {
-                datas = kv_data.Split(',');
-                int r = Convert.ToInt32(datas[0]);
-                int g = Convert.ToInt32(datas[1]);
-                int b = Convert.ToInt32(datas[2]);
+                string[] parts = customColor.Split(',');
+                int r = Convert.ToInt32(parts[0]);
+                int g = Convert.ToInt32(parts[1]);
+                int b = Convert.ToInt32(parts[2]);
                 lab_selectColor.BackColor = Color.FromArgb(r, g, b);
             }
 

@@ -362,12 +362,12 @@ namespace HID_SIMPLE.DeviceConfigForm
             else if (data[0] == 0x04 && data[1] == 0x64)
             {
                 //定制颜色
-                var r = data[2];
-                var g = data[3];
+                var g = data[2];
+                var r = data[3];
                 var b = data[4];
                 // The colour arrives in G,R,B order, which is the same order Save sends with
-                // command 0x70. So byte 3 becomes red and byte 2 becomes green here.
-                lab_selectColor.BackColor = Color.FromArgb(g, r, b);
+                // command 0x70.
+                lab_selectColor.BackColor = Color.FromArgb(r, g, b);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else if (data[0] == 0x03)
@@ -790,47 +790,47 @@ namespace HID_SIMPLE.DeviceConfigForm
                 initShowKey();
                 int rowIndex = dgv_config.SelectedRows[0].Index;
                 txt_configName.Text = dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
-                string HidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
-                string[] strs = HidData.Split('\n');
+                string hidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
+                string[] lines = hidData.Split('\n');
                 // The key records are replaced in stored order. Each line is added before
                 // handleConfig runs, so its case for data[1] overwrites the same slot with the
                 // same data.
                 sendData_list.Clear();
-                foreach (var item in strs)
+                foreach (var item in lines)
                 {
                     string hidTemp = buding.KeyIDToDataLen(KeyboardID) + "," + item;
                     byte[] byData = StrHelper.HexStringToBytes(hidTemp);
                     sendData_list.Add(item);
                     handleConfig(byData);
                 }
-                HidData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
-                if (!HidData.Equals(""))
+                string rgbData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
+                if (!rgbData.Equals(""))
                 {
                     cbo_RGB.Enabled = true;
-                    cbo_RGB.SelectedIndex = Convert.ToInt32(HidData);
+                    cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
                 }
                 else
                 {
                     cbo_RGB.SelectedIndex = 0;
                 }
 
-                HidData = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
-                strs = HidData.Split('\n');
+                string yclist = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
+                lines = yclist.Split('\n');
                 // The timing list is replaced. An empty yclist column makes Convert.ToInt32 throw.
                 yc_list.Clear();
-                foreach (var item in strs)
+                foreach (var item in lines)
                 {
                     yc_list.Add(Convert.ToInt32(item));
                 }
 
-                HidData = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
+                string customColor = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
                 // The stored colour is in R,G,B order, unlike the wire order.
-                if (HidData !="")
+                if (customColor !="")
                 {
-                    strs = HidData.Split(',');
-                    int r=Convert.ToInt32(strs[0]);
-                    int g = Convert.ToInt32(strs[1]);
-                    int b = Convert.ToInt32(strs[2]);
+                    string[] parts = customColor.Split(',');
+                    int r=Convert.ToInt32(parts[0]);
+                    int g = Convert.ToInt32(parts[1]);
+                    int b = Convert.ToInt32(parts[2]);
                     lab_selectColor.BackColor = Color.FromArgb(r,g,b);
                 }
             }

@@ -556,10 +556,10 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x04)
             {
-                int r = data[2];
-                int g = data[3];
+                int g = data[2];
+                int r = data[3];
                 int b = data[4];
-                this.lab_selectColor.BackColor = Color.FromArgb(g, r, b);
+                this.lab_selectColor.BackColor = Color.FromArgb(r, g, b);
                 this.colorDialog1.Color = this.lab_selectColor.BackColor;
             }
             else
@@ -908,12 +908,12 @@ namespace HID_SIMPLE.DeviceConfigForm
             this.initShowKey();
             int rowIndex = this.dgv_config.SelectedRows[0].Index;
             this.txt_configName.Text = this.dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
-            string rgbmls = this.dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
-            string[] mlss = rgbmls.Split('\n');
+            string hidData = this.dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
+            string[] lines = hidData.Split('\n');
             // The list is rebuilt from the stored lines, and handleConfig then overwrites each
             // entry at its key position. A stored setup is expected to have eight lines.
             this.sendData_list.Clear();
-            foreach (string msg in mlss)
+            foreach (string msg in lines)
             {
                 string ssss = buding.KeyIDToDataLen(this.KeyboardID) + "," + msg;
                 byte[] abc = StrHelper.HexStringToBytes(ssss);
@@ -921,10 +921,10 @@ namespace HID_SIMPLE.DeviceConfigForm
                 this.handleConfig(abc);
             }
 
-            rgbmls = this.dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
-            if (!rgbmls.Equals(string.Empty))
+            string rgbData = this.dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
+            if (!rgbData.Equals(string.Empty))
             {
-                this.cbo_RGB.SelectedIndex = Convert.ToInt32(rgbmls);
+                this.cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
             }
             else
             {
@@ -933,23 +933,23 @@ namespace HID_SIMPLE.DeviceConfigForm
                 this.cbo_RGB.SelectedIndex = 0;
             }
 
-            rgbmls = this.dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
-            mlss = rgbmls.Split('\n');
+            string yclist = this.dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
+            lines = yclist.Split('\n');
             this.yc_list.Clear();
-            foreach (string msg in mlss)
+            foreach (string msg in lines)
             {
                 // yclist holds one decimal number per line, in key order, as written by the save
                 // buttons.
                 this.yc_list.Add(Convert.ToInt32(msg));
             }
-            rgbmls = this.dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
+            string customColor = this.dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
             // An empty customColor leaves the current swatch colour unchanged.
-            if (rgbmls != string.Empty)
+            if (customColor != string.Empty)
             {
-                mlss = rgbmls.Split(',');
-                int r = Convert.ToInt32(mlss[0]);
-                int g = Convert.ToInt32(mlss[1]);
-                int b = Convert.ToInt32(mlss[2]);
+                string[] parts = customColor.Split(',');
+                int r = Convert.ToInt32(parts[0]);
+                int g = Convert.ToInt32(parts[1]);
+                int b = Convert.ToInt32(parts[2]);
                 this.lab_selectColor.BackColor = Color.FromArgb(r, g, b);
             }
         }

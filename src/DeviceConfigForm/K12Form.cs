@@ -388,11 +388,11 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 4)
             {
-                int R = data[2];
-                int G = data[3];
+                int G = data[2];
+                int R = data[3];
                 int B = data[4];
                 // Channels arrive in G, R, B order. The save path sends them in the same order.
-                this.lab_selectColor.BackColor = Color.FromArgb(G, R, B);
+                this.lab_selectColor.BackColor = Color.FromArgb(R, G, B);
                 this.colorDialog1.Color = this.lab_selectColor.BackColor;
             }
             else
@@ -738,12 +738,12 @@ namespace HID_SIMPLE.DeviceConfigForm
             int index = this.dgv_config.SelectedRows[0].Index;
             this.txt_configName.Text = this.dv_config.ToTable().Rows[index]["configName"].ToString();
             string hidData = this.dv_config.ToTable().Rows[index]["HidData"].ToString();
-            string[] arrData = hidData.Split('\n');
+            string[] lines = hidData.Split('\n');
             // The list is rebuilt from the stored lines, so its count follows the number of lines
             // saved.
             this.sendData_list.Clear();
 
-            foreach (string item in arrData)
+            foreach (string item in lines)
             {
                 // Prefixes the data length so handleConfig takes the per-key branch, with the
                 // stored key number landing in data[1].
@@ -752,26 +752,26 @@ namespace HID_SIMPLE.DeviceConfigForm
                 this.sendData_list.Add(item);
                 this.handleConfig(tempKeyData);
             }
-            hidData = this.dv_config.ToTable().Rows[index]["RgbData"].ToString();
+            string rgbData = this.dv_config.ToTable().Rows[index]["RgbData"].ToString();
             // An empty value selects the first mode.
-            if (!hidData.Equals(""))
+            if (!rgbData.Equals(""))
             {
                 this.cbo_RGB.Enabled = true;
-                this.cbo_RGB.SelectedIndex = Convert.ToInt32(hidData);
+                this.cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
             }
             else
             {
                 this.cbo_RGB.SelectedIndex = 0;
             }
-            hidData = this.dv_config.ToTable().Rows[index]["customColor"].ToString();
+            string customColor = this.dv_config.ToTable().Rows[index]["customColor"].ToString();
             // An empty value keeps the current colour. A non-empty value must hold three decimal
             // parts.
-            if (hidData != "")
+            if (customColor != "")
             {
-                arrData = hidData.Split(',');
-                int r = Convert.ToInt32(arrData[0]);
-                int g = Convert.ToInt32(arrData[1]);
-                int b = Convert.ToInt32(arrData[2]);
+                string[] parts = customColor.Split(',');
+                int r = Convert.ToInt32(parts[0]);
+                int g = Convert.ToInt32(parts[1]);
+                int b = Convert.ToInt32(parts[2]);
                 this.lab_selectColor.BackColor = Color.FromArgb(r, g, b);
 
             }

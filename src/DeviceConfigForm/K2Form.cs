@@ -310,13 +310,12 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
             }else if (data[0] == 0x04 && data[1] == 100)
             {
-                int R_tmp = data[2];
-                int G_tmp = data[3];
+                int G_tmp = data[2];
+                int R_tmp = data[3];
                 int B_tmp = data[4];
-                // The device reports the custom color in G, R, B byte order, so bytes 2..4 are
-                // passed to FromArgb as G, R, B; the save path writes "70" followed by G, R, B to
-                // match.
-                lab_selectColor.BackColor = Color.FromArgb(G_tmp, R_tmp, B_tmp);
+                // The device reports the custom color in G, R, B byte order; the save path writes
+                // "70" followed by G, R, B to match.
+                lab_selectColor.BackColor = Color.FromArgb(R_tmp, G_tmp, B_tmp);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else if(data[0] == 0x03)//YC配置

@@ -376,23 +376,22 @@ namespace HID_SIMPLE.DeviceConfigForm
 
             else if (data[0] == 0x04 && data[1] == 0x64)
             {
-                int r = data[2];
-                int g = data[3];
+                int g = data[2];
+                int r = data[3];
                 int b = data[4];
 
-                // The device sends the colour green first, then red, then blue, so data[2] lands
-                // in `r` but is really green. The swapped arguments rebuild the true colour. This
-                // must stay the mirror of the G,R,B order written in btn_save_Click.
-                lab_selectColor.BackColor = Color.FromArgb(g, r, b);
+                // The device sends the colour green first, then red, then blue. This must stay the
+                // mirror of the G,R,B order written in btn_save_Click.
+                lab_selectColor.BackColor = Color.FromArgb(r, g, b);
             }
 
             else if (data[0] == 0x04 && data[1] == 0x65)
             {
-                int r = data[2];
-                int g = data[3];
+                int g = data[2];
+                int r = data[3];
                 int b = data[4];
 
-                lab_selectColor2.BackColor = Color.FromArgb(g, r, b);
+                lab_selectColor2.BackColor = Color.FromArgb(r, g, b);
             }
 
             else if (data[0] == 0x03)
@@ -881,9 +880,9 @@ namespace HID_SIMPLE.DeviceConfigForm
             txt_configName.Text = dv_config.ToTable().Rows[selerow]["configName"].ToString();
 
             string hidData = dv_config.ToTable().Rows[selerow]["HidData"].ToString();
-            string[] configList = hidData.Split('\n');
+            string[] lines = hidData.Split('\n');
             sendData_list.Clear();
-            foreach (var item in configList)
+            foreach (var item in lines)
             {
 
                 // The length byte that was stripped on save is restored, so handleConfig sees the
@@ -895,13 +894,13 @@ namespace HID_SIMPLE.DeviceConfigForm
                 handleConfig(data);
             }
             //RGB数据
-            hidData = dv_config.ToTable().Rows[selerow]["RgbData"].ToString();
-            if (!hidData.Equals(""))
+            string rgbData = dv_config.ToTable().Rows[selerow]["RgbData"].ToString();
+            if (!rgbData.Equals(""))
             {
-                configList = hidData.Split(',');
+                string[] parts = rgbData.Split(',');
                 this.cbo_RGB.Enabled = true;
-                this.cbo_RGB.SelectedIndex = Convert.ToByte(configList[0], 16);
-                this.cbo_RGB2.SelectedIndex = Convert.ToByte(configList[1], 16);
+                this.cbo_RGB.SelectedIndex = Convert.ToByte(parts[0], 16);
+                this.cbo_RGB2.SelectedIndex = Convert.ToByte(parts[1], 16);
 
             }
             else
@@ -910,23 +909,23 @@ namespace HID_SIMPLE.DeviceConfigForm
                 this.cbo_RGB2.SelectedIndex = 0;
             }
 
-            hidData = dv_config.ToTable().Rows[selerow]["yclist"].ToString();
-            configList = hidData.Split('\n');
+            string yclist = dv_config.ToTable().Rows[selerow]["yclist"].ToString();
+            lines = yclist.Split('\n');
             yc_list.Clear();
-            foreach (var item in configList)
+            foreach (var item in lines)
             {
                 // yclist holds one decimal value per line, in key order.
                 yc_list.Add(Convert.ToInt32(item));
             }
 
             //自定义颜色
-            hidData = dv_config.ToTable().Rows[selerow]["customColor"].ToString();
-            if (hidData != "")
+            string customColor = dv_config.ToTable().Rows[selerow]["customColor"].ToString();
+            if (customColor != "")
             {
-                configList = hidData.Split(',');
-                int red = Convert.ToInt32(configList[0]);
-                int green = Convert.ToInt32(configList[1]);
-                int blue = Convert.ToInt32(configList[2]);
+                string[] parts = customColor.Split(',');
+                int red = Convert.ToInt32(parts[0]);
+                int green = Convert.ToInt32(parts[1]);
+                int blue = Convert.ToInt32(parts[2]);
 
 
                 // Saved presets keep R,G,B in plain order (see the customColor string built on
@@ -934,9 +933,9 @@ namespace HID_SIMPLE.DeviceConfigForm
                 lab_selectColor.BackColor = Color.FromArgb(red, green, blue);
 
 
-                red = Convert.ToInt32(configList[3]);
-                green = Convert.ToInt32(configList[4]);
-                blue = Convert.ToInt32(configList[5]);
+                red = Convert.ToInt32(parts[3]);
+                green = Convert.ToInt32(parts[4]);
+                blue = Convert.ToInt32(parts[5]);
 
                 lab_selectColor2.BackColor = Color.FromArgb(red, green, blue);
 

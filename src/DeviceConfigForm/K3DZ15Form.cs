@@ -309,27 +309,26 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x04 && data[1] == 0x64)
             {
-                int r = data[2], g = data[3], b = data[4];
-                // The device sends colour bytes in G, R, B order, but the names r, g, b follow
-                // wire position. Passing (g, r, b) to FromArgb rebuilds the true RGB colour.
+                int g = data[2], r = data[3], b = data[4];
+                // The device sends colour bytes in G, R, B order.
                 // Example: bytes 02,04,64,10,20,30 give R=0x20, G=0x10, B=0x30.
-                lab_selectColor.BackColor = Color.FromArgb(g, r, b);
+                lab_selectColor.BackColor = Color.FromArgb(r, g, b);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else if (data[0] == 0x05 && data[1] == 0x64)
             {
-                int r = data[2], g = data[3], b = data[4];
-                lab_selectColor1.BackColor = Color.FromArgb(g, r, b);
+                int g = data[2], r = data[3], b = data[4];
+                lab_selectColor1.BackColor = Color.FromArgb(r, g, b);
             }
             else if (data[0] == 0x06 && data[1] == 0x64)
             {
-                int r = data[2], g = data[3], b = data[4];
-                lab_selectColor2.BackColor = Color.FromArgb(g, r, b);
+                int g = data[2], r = data[3], b = data[4];
+                lab_selectColor2.BackColor = Color.FromArgb(r, g, b);
             }
             else if (data[0] == 0x07 && data[1] == 0x64)
             {
-                int r = data[2], g = data[3], b = data[4];
-                lab_selectColor3.BackColor = Color.FromArgb(g, r, b);
+                int g = data[2], r = data[3], b = data[4];
+                lab_selectColor3.BackColor = Color.FromArgb(r, g, b);
             }
             else if (data[0] == 0x03)//一键操控灵敏度设置
             {
@@ -768,21 +767,21 @@ namespace HID_SIMPLE.DeviceConfigForm
                 handleConfig(buffer);
             }
             //灯效
-            hidData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
-            if (!hidData.Equals(""))
+            string rgbData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
+            if (!rgbData.Equals(""))
             {
                 cbo_RGB.Enabled = true;
                 // An empty RgbData means no effect was reported when saved, and it falls back to
                 // the first effect.
-                cbo_RGB.SelectedIndex = Convert.ToInt32(hidData);
+                cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
             }
             else
             {
                 cbo_RGB.SelectedIndex = 0;
             }
             //一键操控灵敏度
-            hidData = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
-            arr = hidData.Split('\n');
+            string yclist = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
+            arr = yclist.Split('\n');
             yc_list.Clear();
             foreach (var item in arr)
             {
@@ -790,10 +789,10 @@ namespace HID_SIMPLE.DeviceConfigForm
                 yc_list.Add(Convert.ToInt32(item));
             }
             //灯光色条
-            hidData = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
-            if (hidData != "")
+            string customColor = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
+            if (customColor != "")
             {
-                string[] arr_color = hidData.Split(' ');
+                string[] arr_color = customColor.Split(' ');
                 string[] split_color = arr_color[0].Split(',');
                 int r = Convert.ToInt32(split_color[0]), g = Convert.ToInt32(split_color[1]), b = Convert.ToInt32(split_color[2]);
                 lab_selectColor.BackColor = Color.FromArgb(r, g, b);

@@ -366,14 +366,13 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x04 && data[1] == 0x64)
             {
-                int ired = data[2];
-                int igreen = data[3];
+                int igreen = data[2];
+                int ired = data[3];
                 int iblue = data[4];
-                // Colour report bytes arrive as R, G, B but are passed to FromArgb in G, R, B
-                // order. The send path writes G, R, B as well, so the swizzle here and in
-                // btn_save_Click must stay paired or saved colours come back with red and green
-                // swapped.
-                lab_selectColor.BackColor = Color.FromArgb(igreen, ired, iblue);
+                // Colour report bytes arrive as G, R, B. The send path writes G, R, B as well, so
+                // the byte order here and in btn_save_Click must stay paired or saved colours come
+                // back with red and green swapped.
+                lab_selectColor.BackColor = Color.FromArgb(ired, igreen, iblue);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else if (data[0] == 0x03)//延长

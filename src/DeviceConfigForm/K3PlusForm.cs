@@ -347,10 +347,10 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x04 && data[1] == 0x64)
             {
-                int rgb_id = data[2];
+                int g = data[2];
                 int r = data[3];
-                int g = data[4];
-                this.lab_selectColor2.BackColor = Color.FromArgb(r, rgb_id, g);
+                int b = data[4];
+                this.lab_selectColor2.BackColor = Color.FromArgb(r, g, b);
             }
             else if (data[0] == 0x03)
             {

@@ -373,10 +373,10 @@ namespace HID_SIMPLE.DeviceConfigForm
             else if (data[0] == 0x04 && data[1] == 0x64)
             {
                 // 自定义颜色配置
-                int usercolorB = data[2];
-                int usercolorG = data[3];
-                int usercolorR = data[4];
-                lab_selectColor.BackColor = Color.FromArgb(usercolorG, usercolorB, usercolorR);
+                int usercolorG = data[2];
+                int usercolorR = data[3];
+                int usercolorB = data[4];
+                lab_selectColor.BackColor = Color.FromArgb(usercolorR, usercolorG, usercolorB);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else if (data[0] == 0x03)
@@ -811,10 +811,10 @@ namespace HID_SIMPLE.DeviceConfigForm
             txt_configName.Text = dv_config.ToTable().Rows[rowIndex]["configName"].ToString();
 
             // hid数据
-            string HidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
-            string[] list = HidData.Split('\n');
+            string hidData = dv_config.ToTable().Rows[rowIndex]["HidData"].ToString();
+            string[] lines = hidData.Split('\n');
             sendData_list.Clear();
-            foreach (string s in list)
+            foreach (string s in lines)
             {
                 // Prepend the length byte so each stored record looks like a device report to
                 // handleConfig.
@@ -827,13 +827,13 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
 
             // RGB数据
-            HidData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
+            string rgbData = dv_config.ToTable().Rows[rowIndex]["RgbData"].ToString();
             // An empty RgbData means the preset was saved with lighting disabled; it loads as the
             // first mode.
-            if (!HidData.Equals(""))
+            if (!rgbData.Equals(""))
             {
                 cbo_RGB.Enabled = true;
-                cbo_RGB.SelectedIndex = Convert.ToInt32(HidData);
+                cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
             }
             else
             {
@@ -842,10 +842,10 @@ namespace HID_SIMPLE.DeviceConfigForm
 
 
             // 消抖数据
-            HidData = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
-            list = HidData.Split('\n');
+            string yclist = dv_config.ToTable().Rows[rowIndex]["yclist"].ToString();
+            lines = yclist.Split('\n');
             yc_list.Clear();
-            foreach (string s in list)
+            foreach (string s in lines)
             {
                 // Each line must be an integer, because an empty or non-numeric line makes
                 // Convert.ToInt32 throw.
@@ -853,14 +853,14 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
 
             // 自定义颜色
-            HidData = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
+            string customColor = dv_config.ToTable().Rows[rowIndex]["customColor"].ToString();
             // An empty colour field leaves the current colour swatch unchanged.
-            if (HidData != "")
+            if (customColor != "")
             {
-                list = HidData.Split(',');
-                int usercolorR = Convert.ToInt32(list[0]);
-                int usercolorG = Convert.ToInt32(list[1]);
-                int usercolorB = Convert.ToInt32(list[2]);
+                string[] parts = customColor.Split(',');
+                int usercolorR = Convert.ToInt32(parts[0]);
+                int usercolorG = Convert.ToInt32(parts[1]);
+                int usercolorB = Convert.ToInt32(parts[2]);
                 lab_selectColor.BackColor = Color.FromArgb(usercolorR, usercolorG, usercolorB);
             }
         }

@@ -354,13 +354,13 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x04 && data[1] == 0x64)//背光颜色
             {
-                int r = data[2];
-                int g = data[3];
+                int g = data[2];
+                int r = data[3];
                 int b = data[4];
-                // The device reports colour bytes as R, G, B in data[2..4] but they are built into
-                // the colour as (g, r, b), matching the G, R, B order that btn_save_Click sends
-                // with command 70. Keep both sides in step if either order changes.
-                lab_selectColor.BackColor = Color.FromArgb(g, r, b);
+                // The device reports colour bytes as G, R, B in data[2..4], matching the G, R, B
+                // order that btn_save_Click sends with command 70. Keep both sides in step if
+                // either order changes.
+                lab_selectColor.BackColor = Color.FromArgb(r, g, b);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else if (data[0] == 0x03)//读取数据
@@ -779,9 +779,9 @@ namespace HID_SIMPLE.DeviceConfigForm
             int index = this.dgv_config.SelectedRows[0].Index;
             this.txt_configName.Text = this.dv_config.ToTable().Rows[index]["configName"].ToString();
             string hidData = this.dv_config.ToTable().Rows[index]["HidData"].ToString();
-            string[] hidDataList = hidData.Split(new char[] { '\n' });
+            string[] lines = hidData.Split(new char[] { '\n' });
             this.sendData_list.Clear();
-            foreach(string item in hidDataList)
+            foreach(string item in lines)
             {
                 // Each stored row is given the data length byte in front so handleConfig treats it
                 // like a device key report and redraws the button text.
@@ -791,32 +791,32 @@ namespace HID_SIMPLE.DeviceConfigForm
                 handleConfig(datalist);
             }
             
-            hidData = this.dv_config.ToTable().Rows[index]["RgbData"].ToString();
-            if (!(hidData.Equals("")))
+            string rgbData = this.dv_config.ToTable().Rows[index]["RgbData"].ToString();
+            if (!(rgbData.Equals("")))
             {
                 this.cbo_RGB.Enabled = true;
-                this.cbo_RGB.SelectedIndex = Convert.ToInt32(hidData);
+                this.cbo_RGB.SelectedIndex = Convert.ToInt32(rgbData);
             }
             else
             {
                 this.cbo_RGB.SelectedIndex = 0;
             }
-            hidData = this.dv_config.ToTable().Rows[index]["yclist"].ToString();
-            hidDataList = hidData.Split(new char[] { '\n' });
+            string yclist = this.dv_config.ToTable().Rows[index]["yclist"].ToString();
+            lines = yclist.Split(new char[] { '\n' });
             this.yc_list.Clear();
             
-            foreach (string item in hidDataList)
+            foreach (string item in lines)
             {
                 // Every line must parse as an integer. An empty yclist would throw here.
                 this.yc_list.Add(Convert.ToInt32(item));
             }
-            hidData = this.dv_config.ToTable().Rows[index]["customColor"].ToString();
-            if (hidData != "")
+            string customColor = this.dv_config.ToTable().Rows[index]["customColor"].ToString();
+            if (customColor != "")
             {
-                hidDataList = hidData.Split(new char[] { ',' });
-                int r = Convert.ToInt32(hidDataList[0]);
-                int g = Convert.ToInt32(hidDataList[1]);
-                int b = Convert.ToInt32(hidDataList[2]);
+                string[] parts = customColor.Split(new char[] { ',' });
+                int r = Convert.ToInt32(parts[0]);
+                int g = Convert.ToInt32(parts[1]);
+                int b = Convert.ToInt32(parts[2]);
                 // Stored colours are read back as R,G,B to match how btn_config_save_Click wrote
                 // them.
                 this.lab_selectColor.BackColor = Color.FromArgb(r, g, b);

@@ -343,12 +343,11 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x04 && data[1] == 0x64)//自定义颜色
             {
-                // The device keeps colour bytes as green, red, blue, so data[2] is really green;
-                // swapping here and on write lets the label show the true colour.
-                int r = data[2];
-                int g = data[3];
+                // The device keeps colour bytes as green, red, blue.
+                int g = data[2];
+                int r = data[3];
                 int b = data[4];
-                lab_selectColor.BackColor = Color.FromArgb(g, r, b);
+                lab_selectColor.BackColor = Color.FromArgb(r, g, b);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else if (data[0] == 0x03)

@@ -382,12 +382,11 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x04)
             {
-                // Colour bytes arrive in G, R, B order. data[3] therefore becomes red and data[2]
-                // green, matching the G, R, B order that Save sends.
-                int cr = data[2];
-                int cg = data[3];
+                // Colour bytes arrive in G, R, B order, matching the G, R, B order that Save sends.
+                int cg = data[2];
+                int cr = data[3];
                 int cb = data[4];
-                lab_selectColor.BackColor = System.Drawing.Color.FromArgb(cg, cr, cb);
+                lab_selectColor.BackColor = System.Drawing.Color.FromArgb(cr, cg, cb);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else

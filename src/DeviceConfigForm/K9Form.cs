@@ -389,13 +389,12 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 4)
             {
-                // Colour bytes come in G, R, B order. Swapping r and g in FromArgb puts data[3] in
-                // red and data[2] in green; btn_save_Click writes them back in the same G, R, B
-                // order.
-                int r = data[2];
-                int g = data[3];
+                // Colour bytes come in G, R, B order; btn_save_Click writes them back in the same
+                // G, R, B order.
+                int g = data[2];
+                int r = data[3];
                 int b = data[4];
-                lab_selectColor.BackColor = Color.FromArgb(g, r, b);
+                lab_selectColor.BackColor = Color.FromArgb(r, g, b);
                 colorDialog1.Color = lab_selectColor.BackColor;
             }
             else

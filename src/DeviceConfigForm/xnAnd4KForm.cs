@@ -374,21 +374,20 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
             }else if(data[0] == 0x04 && data[1] == 0x64)
             {
-                int r = data[2];
-                int g = data[3];
+                int g = data[2];
+                int r = data[3];
                 int b = data[4];
-                // The device orders colour bytes as G,R,B. data[2] becomes the green channel and
-                // data[3] becomes the red channel, which matches the G,R,B order written in
-                // btn_save_Click.
-                this.lab_selectColor.BackColor = Color.FromArgb(g, r, b);
+                // The device orders colour bytes as G,R,B, which matches the G,R,B order written
+                // in btn_save_Click.
+                this.lab_selectColor.BackColor = Color.FromArgb(r, g, b);
                 this.colorDialog1.Color = this.lab_selectColor.BackColor;
             }else if (data[0] == 0x04 && data[1] == 0x65)
             {
-                int r = data[2];
-                int g = data[3];
+                int g = data[2];
+                int r = data[3];
                 int b = data[4];
                 // Same G,R,B device order as the first custom colour.
-                this.lab_selectColor2.BackColor = Color.FromArgb(g, r, b);
+                this.lab_selectColor2.BackColor = Color.FromArgb(r, g, b);
             }
             else if(data[0] == 0x03)
             {
