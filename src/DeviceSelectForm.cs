@@ -67,14 +67,14 @@ namespace HID_SIMPLE
             if (wDevice != null)
             {
                 List<HidDevice> tmpLh = HidDevices.Enumerate(16701).ToList();
-                foreach (var iLh in tmpLh)
+                foreach (var device in tmpLh)
                 {
                     // Only interface mi_03 of product 553a or 553b is probed. Other interfaces
                     // under this vendor ID are neither listed nor added to DeviceList.
-                    if ((iLh.DevicePath.IndexOf("mi_03") != -1) && (iLh.DevicePath.IndexOf("pid_553a") != -1 || iLh.DevicePath.IndexOf("pid_553b") != -1))
+                    if ((device.DevicePath.IndexOf("mi_03") != -1) && (device.DevicePath.IndexOf("pid_553a") != -1 || device.DevicePath.IndexOf("pid_553b") != -1))
                     {
-                        DeviceList.Add(iLh);
-                        wDevice = iLh;
+                        DeviceList.Add(device);
+                        wDevice = device;
                         // Both counters are reset before each probe because OnReport only ever
                         // raises inspectKeyON and overwrites inspectRGB. Without the reset, a
                         // previous device's replies would leak into this device's result.
@@ -180,111 +180,111 @@ namespace HID_SIMPLE
             if (wDevice != null)
             {
                 List<HidDevice> tmpLh = HidDevices.Enumerate(34824).ToList();
-                foreach (var iLh in tmpLh)
+                foreach (var device in tmpLh)
                 {
                     // Devices under this vendor ID are identified from their product ID alone,
                     // without a probe. Only the mi_03 interface is listed.
-                    if (iLh.DevicePath.IndexOf("mi_03") != -1)
+                    if (device.DevicePath.IndexOf("mi_03") != -1)
                     {
-                        DeviceList.Add(iLh);
+                        DeviceList.Add(device);
                         // deviceType is declared inside the loop, so each posted closure captures
                         // its own value rather than the last one assigned.
                         string deviceType = Resources.str_sbz;
-                        if (iLh.DevicePath.IndexOf("pid_6600") != -1)
+                        if (device.DevicePath.IndexOf("pid_6600") != -1)
                         {
                             deviceType = "1" + Resources.str_jxjp;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6601") != -1)
+                        if (device.DevicePath.IndexOf("pid_6601") != -1)
                         {
                             deviceType = "2" + Resources.str_jxjp;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6602") != -1)
+                        if (device.DevicePath.IndexOf("pid_6602") != -1)
                         {
                             deviceType = Resources.str_2Kmini;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6603") != -1)
+                        if (device.DevicePath.IndexOf("pid_6603") != -1)
                         {
                             deviceType = "3" + Resources.str_jxjp;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6604") != -1)
+                        if (device.DevicePath.IndexOf("pid_6604") != -1)
                         {
                             deviceType = "4" + Resources.str_jxjp;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6605") != -1)
+                        if (device.DevicePath.IndexOf("pid_6605") != -1)
                         {
                             deviceType = "5" + Resources.str_jxjp;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6606") != -1)
+                        if (device.DevicePath.IndexOf("pid_6606") != -1)
                         {
                             deviceType = "6" + Resources.str_jxjp;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6607") != -1)
+                        if (device.DevicePath.IndexOf("pid_6607") != -1)
                         {
                             deviceType = Resources.str_7Kwd;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6608") != -1)
+                        if (device.DevicePath.IndexOf("pid_6608") != -1)
                         {
                             deviceType = "7" + Resources.str_jxjp;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_6609") != -1)
+                        if (device.DevicePath.IndexOf("pid_6609") != -1)
                         {
                             deviceType = "8" + Resources.str_jxjp;
                         }
 
-                        if (iLh.DevicePath.IndexOf("pid_660a") != -1)
+                        if (device.DevicePath.IndexOf("pid_660a") != -1)
                         {
                             deviceType = "9" + Resources.str_jxjp;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_660b") != -1)
+                        if (device.DevicePath.IndexOf("pid_660b") != -1)
                         {
                             deviceType = "12" + Resources.str_jxjp;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_660c") != -1)
+                        if (device.DevicePath.IndexOf("pid_660c") != -1)
                         {
                             deviceType = Resources.str_dxnsb;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_660d") != -1)
+                        if (device.DevicePath.IndexOf("pid_660d") != -1)
                         {
                             deviceType = Resources.str_2KPlus;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_660e") != -1)
+                        if (device.DevicePath.IndexOf("pid_660e") != -1)
                         {
                             deviceType = Resources.str_3KPlus;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_660f") != -1)
+                        if (device.DevicePath.IndexOf("pid_660f") != -1)
                         {
                             deviceType =  Resources.str_jtkgKey;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6610") != -1)
+                        if (device.DevicePath.IndexOf("pid_6610") != -1)
                         {
                             deviceType = Resources.str_4KCC;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6611") != -1)
+                        if (device.DevicePath.IndexOf("pid_6611") != -1)
                         {
                             deviceType = Resources.str_fxj;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6612") != -1)
+                        if (device.DevicePath.IndexOf("pid_6612") != -1)
                         {
                             deviceType = Resources.str_DIY10K;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6613") != -1)
+                        if (device.DevicePath.IndexOf("pid_6613") != -1)
                         {
                             deviceType = Resources.str_xnAnd4K;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6614") != -1)
+                        if (device.DevicePath.IndexOf("pid_6614") != -1)
                         {
                             deviceType = Resources.str_8KDZ6;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6615") != -1)
+                        if (device.DevicePath.IndexOf("pid_6615") != -1)
                         {
                             deviceType = Resources.str_4KCC_new;
                         }
@@ -297,15 +297,15 @@ namespace HID_SIMPLE
                         {
                             deviceType = Resources.str_sbsb;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6616") != -1)
+                        if (device.DevicePath.IndexOf("pid_6616") != -1)
                         {
                             deviceType = Resources.str_5KTouch;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6617") != -1)
+                        if (device.DevicePath.IndexOf("pid_6617") != -1)
                         {
                             deviceType = Resources.str_8K_new;
                         }
-                        if (iLh.DevicePath.IndexOf("pid_6618") != -1)
+                        if (device.DevicePath.IndexOf("pid_6618") != -1)
                         {
                             deviceType = Resources.str_3KDZ15;
                         }
@@ -325,13 +325,13 @@ namespace HID_SIMPLE
                 // Only product 34868 under this vendor is enumerated. The path must contain both
                 // "&mi_00" and "&0000#", so only one interface entry is listed per device.
                 List<HidDevice> tmpLh = HidDevices.Enumerate(4489,new[] { 34868 }).ToList();
-                foreach (var iLh in tmpLh)
+                foreach (var device in tmpLh)
                 {
-                    Trace.WriteLine(iLh.DevicePath);
-                    if (iLh.DevicePath.IndexOf("&mi_00") != -1 && iLh.DevicePath.IndexOf("&0000#") != -1)
+                    Trace.WriteLine(device.DevicePath);
+                    if (device.DevicePath.IndexOf("&mi_00") != -1 && device.DevicePath.IndexOf("&0000#") != -1)
                     {
                        
-                        DeviceList.Add(iLh);
+                        DeviceList.Add(device);
                          deviceType = Resources.str_10KDZ1;
                         _synccontext.Post(_ =>
                         {

@@ -41,16 +41,16 @@ namespace HID_SIMPLE.CommonKeyForm
                     bkf.selectKeyCode = "";
                     for (int i = 0; i < zhj_list.Length; i++)
                     {
-                        var zzzz = zhj_list[i];
+                        var bit = zhj_list[i];
                         // Takes bits from the highest down while the remainder is still larger
                         // than the bit, then checks whether the remainder is itself one button.
                         // For 7: mark 4 (3 left), mark 2 (1 left), and 1 matches a button, so the
                         // loop stops.
-                        if (tempCode > zzzz)
+                        if (tempCode > bit)
                         {
                             btnList[i].BaseColor = Color.FromArgb(132, 193, 255);//132 193 255
                             bkf.selectKeyCode += btnList[i].Text + " ";
-                            tempCode -= zzzz;
+                            tempCode -= bit;
                             // isClear false keeps the buttons already marked by this loop
                             // highlighted.
                             if (restore(tempCode.ToString(), false))
@@ -97,19 +97,19 @@ namespace HID_SIMPLE.CommonKeyForm
             {
                 // An empty selection leaves every button unhighlighted and currtCode at 0.
                 if (bkf.selectKeyCode == "" || bkf.selectKeyCode== Properties.Resources.str_empty+ "★0") return;
-                string[] tmp = bkf.selectKeyCode.Split('★');
+                string[] parts = bkf.selectKeyCode.Split('★');
                 // The part after ★ is the numeric code.
-                currtCode = Convert.ToInt32(tmp[1]);
-                if (!restore(tmp[1]))
+                currtCode = Convert.ToInt32(parts[1]);
+                if (!restore(parts[1]))
                 {
                     int tempCode = currtCode;
                     for (int i = 0; i < zhj_list.Length; i++)
                     {
-                        var zzzz = zhj_list[i];
-                        if (tempCode > zzzz)
+                        var bit = zhj_list[i];
+                        if (tempCode > bit)
                         {
                             btnList[i].BaseColor = Color.FromArgb(132, 193, 255);//132 193 255
-                            tempCode -= zzzz;
+                            tempCode -= bit;
                             if (restore(tempCode.ToString(), false))
                             {
                                 break;
@@ -127,7 +127,7 @@ namespace HID_SIMPLE.CommonKeyForm
         /// </summary>
         private bool restore(string keycode, bool isClear = true)
         {
-            bool isExit = false;
+            bool found = false;
             foreach (var item in this.Controls)
             {
                 // Only the bit buttons pass this test; their Tag holds the bit value as a decimal
@@ -136,7 +136,7 @@ namespace HID_SIMPLE.CommonKeyForm
                 {
                     if (((DSkin.Controls.DSkinButton)item).Tag.ToString() == keycode.ToUpper())
                     {
-                        isExit = true;
+                        found = true;
                         ((DSkin.Controls.DSkinButton)item).BaseColor = Color.FromArgb(132, 193, 255);//132 193 255
                     }
                     else
@@ -146,7 +146,7 @@ namespace HID_SIMPLE.CommonKeyForm
                     }
                 }
             }
-            return isExit;
+            return found;
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace HID_SIMPLE.CommonKeyForm
 
         private void btn_ok_Click(object sender, EventArgs e)
         {
-            string ccc = "";
+            string names = "";
             foreach (var item in this.Controls)
             {
                 if (item.ToString().IndexOf("Button") > 0 && ((DSkin.Controls.DSkinButton)item).Name != "btn_ok" && ((DSkin.Controls.DSkinButton)item).Name != "btn_delete")
@@ -179,12 +179,12 @@ namespace HID_SIMPLE.CommonKeyForm
                     // A button counts as selected only if its BaseColor is exactly this colour.
                     if (((DSkin.Controls.DSkinButton)item).BaseColor.Equals(Color.FromArgb(132, 193, 255)))
                     {
-                        ccc += ((DSkin.Controls.DSkinButton)item).Text + " ";
+                        names += ((DSkin.Controls.DSkinButton)item).Text + " ";
                     }
 
                 }
             }
-            if (ccc == "")
+            if (names == "")
             {
                 // With no selection the result is str_empty with code 0, which the constructor
                 // recognises.
@@ -192,8 +192,8 @@ namespace HID_SIMPLE.CommonKeyForm
             }
             else
             {
-                ccc = ccc.TrimEnd();
-                bkf.selectKeyCode = ccc + "★" + currtCode.ToString();
+                names = names.TrimEnd();
+                bkf.selectKeyCode = names + "★" + currtCode.ToString();
             }
 
             this.DialogResult = DialogResult.OK;

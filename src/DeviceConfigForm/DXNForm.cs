@@ -365,28 +365,28 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 // Big-endian 16-bit value. For example, 01 F4 gives 500. Reports 0x58 to 0x5C fill
                 // yc_list[0] to yc_list[4], so yc_list must already hold five entries.
-                int intdata = 0;
+                int yc = 0;
                 switch (data[1])
                 {
                     case 0x58:
-                        intdata = (data[2] & 0xff) << 8 | data[3];
-                        yc_list[0] = intdata;
+                        yc = (data[2] & 0xff) << 8 | data[3];
+                        yc_list[0] = yc;
                         break;
                     case 0x59:
-                        intdata = (data[2] & 0xff) << 8 | data[3];
-                        yc_list[1] = intdata;
+                        yc = (data[2] & 0xff) << 8 | data[3];
+                        yc_list[1] = yc;
                         break;
                     case 0x5A:
-                        intdata = (data[2] & 0xff) << 8 | data[3];
-                        yc_list[2] = intdata;
+                        yc = (data[2] & 0xff) << 8 | data[3];
+                        yc_list[2] = yc;
                         break;
                     case 0x5B:
-                        intdata = (data[2] & 0xff) << 8 | data[3];
-                        yc_list[3] = intdata;
+                        yc = (data[2] & 0xff) << 8 | data[3];
+                        yc_list[3] = yc;
                         break;
                     case 0x5C:
-                        intdata = (data[2] & 0xff) << 8 | data[3];
-                        yc_list[4] = intdata;
+                        yc = (data[2] & 0xff) << 8 | data[3];
+                        yc_list[4] = yc;
                         break;
                 }
             }

@@ -373,25 +373,25 @@ namespace HID_SIMPLE.DeviceConfigForm
             else if (data[0] == 0x03)
             {
                 //杂项
-                int tempyc = 0;
+                int yc = 0;
                 switch (data[1])
                 {
                     case 0x58:
                         // Big-endian 16-bit value. For example, bytes 0x01 and 0x2C give 300.
-                        tempyc = (((int)data[2] & 0xff) << 8 | data[3]);
-                        yc_list[0] = tempyc;
+                        yc = (((int)data[2] & 0xff) << 8 | data[3]);
+                        yc_list[0] = yc;
                         break;
                     case 0x59:
-                        tempyc = (((int)data[2] & 0xff) << 8 | data[3]);
-                        yc_list[1] = tempyc;
+                        yc = (((int)data[2] & 0xff) << 8 | data[3]);
+                        yc_list[1] = yc;
                         break;
                     case 0x5A:
-                        tempyc = (((int)data[2] & 0xff) << 8 | data[3]);
-                        yc_list[2] = tempyc;
+                        yc = (((int)data[2] & 0xff) << 8 | data[3]);
+                        yc_list[2] = yc;
                         break;
                     case 0x5B:
-                        tempyc = (((int)data[2] & 0xff) << 8 | data[3]);
-                        yc_list[3] = tempyc;
+                        yc = (((int)data[2] & 0xff) << 8 | data[3]);
+                        yc_list[3] = yc;
                         break;
                 }
             }

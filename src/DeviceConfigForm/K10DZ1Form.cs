@@ -146,13 +146,13 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 // Each default entry starts with the key number in hex and is followed by zero
                 // bytes, giving a total of KeyIDToDataLen bytes. For key 1 it is "1,00,00,...".
-                string dataArray = Convert.ToString((byte)(i + 1), 16);
-                for (int o = 0; o < Convert.ToByte(buding.KeyIDToDataLen(this.KeyboardID), 16) - 1; o++)
+                string keyData = Convert.ToString((byte)(i + 1), 16);
+                for (int j = 0; j < Convert.ToByte(buding.KeyIDToDataLen(this.KeyboardID), 16) - 1; j++)
                 {
-                    dataArray += ",00";
+                    keyData += ",00";
                 }
 
-                this.sendData_list.Add(dataArray);
+                this.sendData_list.Add(keyData);
                 this.yc_list.Add(0);
             }
 

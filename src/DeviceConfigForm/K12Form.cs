@@ -268,7 +268,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
                 else
                 {
-                    string[] str;
+                    string[] parts;
                     string strKC = Resources.str_empty;
                     switch (data[2])
                     {
@@ -281,8 +281,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 new compositekeyForm(this);
                                 // The display text is whatever is in selectKeyCode after the form
                                 // is constructed. Only the part before '★' is shown.
-                                str = selectKeyCode.Split('★');
-                                strKC = strKC + str[0] + " ";
+                                parts = selectKeyCode.Split('★');
+                                strKC = strKC + parts[0] + " ";
                                 selectKeyCode = "";
                             }
                             isSearchKey = true;
@@ -290,8 +290,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // becomes "04".
                             selectKeyCode = Convert.ToString(data[4], 16).PadLeft(2, '0');
                             new KeyCodeForm(this, null);
-                            str = selectKeyCode.Split('★');
-                            strKC = strKC + str[0];
+                            parts = selectKeyCode.Split('★');
+                            strKC = strKC + parts[0];
                             selectKeyCode = "";
                             break;
                         case 2:
@@ -304,8 +304,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                             isSearchKey = true;
                             selectMediaCode = Convert.ToString(data[3], 16).PadLeft(2, '0') + "," + Convert.ToString(data[4], 16).PadLeft(2, '0') + "," + Convert.ToString(data[5], 16).PadLeft(2, '0') + "," + Convert.ToString(data[6], 16).PadLeft(2, '0');
                             new KeyMediaForm(this);
-                            str = selectMediaCode.Split('★');
-                            strKC = str[0];
+                            parts = selectMediaCode.Split('★');
+                            strKC = parts[0];
                             break;
                         case 4:////组合键
                             strKC = Resources.str_djhy+"：";
@@ -324,8 +324,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                                 isSearchKey = true;
                                 selectKeyCode = Convert.ToString(data[4 + i], 16).PadLeft(2, '0');
                                 new KeyCodeForm(this, null);
-                                str = selectKeyCode.Split('★');
-                                strKC = strKC + str[0] + " ";
+                                parts = selectKeyCode.Split('★');
+                                strKC = strKC + parts[0] + " ";
                             }
                             break;
                         default:

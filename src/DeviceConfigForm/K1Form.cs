@@ -401,7 +401,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 3)
             {     //获取校正指令
-                int pl;
+                int yc;
                 switch (data[1])
                 {
                     case 88:
@@ -409,10 +409,10 @@ namespace HID_SIMPLE.DeviceConfigForm
                             // Calibration value is big-endian, high byte first: data[2]=0x01,
                             // data[3]=0x2C gives 300. It is sent back in the same order by the
                             // 0x58 command in btn_save_Click.
-                            pl = ((data[2] & 0xFF) << 8) |
+                            yc = ((data[2] & 0xFF) << 8) |
                           data[3];
 
-                            yc_list[0] = pl;
+                            yc_list[0] = yc;
                         }
                         break;
 

@@ -325,12 +325,12 @@ namespace HID_SIMPLE.DeviceConfigForm
                     case 0x58://YC1
                         // The YC value is big-endian over bytes 2 and 3, so 0x01,0xF4 gives 500.
                         // The save path splits it back into two bytes with the same order.
-                        int cy_1 = (((data[2] & 0xff) << 8) | data[3]);
-                        yc_list[0] = cy_1;
+                        int yc1 = (((data[2] & 0xff) << 8) | data[3]);
+                        yc_list[0] = yc1;
                         break;
                     case 0x59://YC2
-                        int cy_2 = (((data[2] & 0xff) << 8) | data[3]);
-                        yc_list[1] = cy_2;
+                        int yc2 = (((data[2] & 0xff) << 8) | data[3]);
+                        yc_list[1] = yc2;
                         break;
                 }
             }
@@ -531,7 +531,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 string HID_Code = "";
                 string RGB_value = "";
-                string Config_Serial = "";
+                string yclist = "";
                 string Custom_color = "";
 
                 for (int i = 0; i < sendData_list.Count; i++)
@@ -553,11 +553,11 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                     if (j == yc_list.Count - 1)
                     {
-                        Config_Serial += yc_list[j].ToString();
+                        yclist += yc_list[j].ToString();
                     }
                     else
                     {
-                        Config_Serial = Config_Serial + yc_list[j].ToString() + "\n";
+                        yclist = yclist + yc_list[j].ToString() + "\n";
                     }
                 }
 
@@ -582,7 +582,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     return;
                 }
                 sql = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
-                Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter[] { new SQLiteParameter("@HidData", HID_Code), new SQLiteParameter("@RgbData", RGB_value), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", Config_Serial), new SQLiteParameter("@customColor", Custom_color) });
+                Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter[] { new SQLiteParameter("@HidData", HID_Code), new SQLiteParameter("@RgbData", RGB_value), new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", Custom_color) });
 
                 DSkinMessageBox.Show(Properties.Resources.ts_bccg);
                 txt_configName.Text = "";
@@ -612,7 +612,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 string HID_Code =  "";
                 string RGB_value =  "";
-                string Config_Serial = "";
+                string yclist = "";
                 string Custom_color = "";
 
                 for (int i = 0; i < sendData_list.Count; i++)
@@ -632,11 +632,11 @@ namespace HID_SIMPLE.DeviceConfigForm
                 {
                     if (j == yc_list.Count - 1)
                     {
-                        Config_Serial += yc_list[j].ToString();
+                        yclist += yc_list[j].ToString();
                     }
                     else
                     {
-                        Config_Serial = Config_Serial + yc_list[j].ToString() + "\n";
+                        yclist = yclist + yc_list[j].ToString() + "\n";
                     }
                 }
 
@@ -664,7 +664,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                     return;
                 }
                 sql = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
-                Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter[] { new SQLiteParameter("@HidData", HID_Code), new SQLiteParameter("@RgbData", RGB_value), new SQLiteParameter("@configName", txt_configName.Text),  new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", Config_Serial), new SQLiteParameter("@customColor", Custom_color), new SQLiteParameter("@id", id) });
+                Maticsoft.DBUtility.SQLite.ExecuteSql(sql, new SQLiteParameter[] { new SQLiteParameter("@HidData", HID_Code), new SQLiteParameter("@RgbData", RGB_value), new SQLiteParameter("@configName", txt_configName.Text),  new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", Custom_color), new SQLiteParameter("@id", id) });
 
                 DSkinMessageBox.Show(Properties.Resources.ts_bccg);
                 txt_configName.Text = "";

@@ -396,40 +396,40 @@ namespace HID_SIMPLE.DeviceConfigForm
 
             else if (data[0] == 0x03)
             {
-                int r = 0;
+                int yc = 0;
                 switch (data[1])
                 {
                     case 0x58:
 
                         // The delay is a 16-bit big-endian value: the high byte is in data[2] and
                         // the low byte in data[3]. For example, 0x01 and 0xF4 give 500.
-                        r = data[2] << 8 & 0xFFFF;
-                        r = r | data[3];
-                        yc_list[0] = r;
+                        yc = data[2] << 8 & 0xFFFF;
+                        yc = yc | data[3];
+                        yc_list[0] = yc;
                         break;
                     case 0x59:
 
-                        r = data[2] << 8 & 0xFFFF;
-                        r = r | data[3];
-                        yc_list[1] = r;
+                        yc = data[2] << 8 & 0xFFFF;
+                        yc = yc | data[3];
+                        yc_list[1] = yc;
                         break;
                     case 0x5A:
 
-                        r = data[2] << 8 & 0xFFFF;
-                        r = r | data[3];
-                        yc_list[2] = r;
+                        yc = data[2] << 8 & 0xFFFF;
+                        yc = yc | data[3];
+                        yc_list[2] = yc;
                         break;
                     case 0x5B:
 
-                        r = data[2] << 8 & 0xFFFF;
-                        r = r | data[3];
-                        yc_list[3] = r;
+                        yc = data[2] << 8 & 0xFFFF;
+                        yc = yc | data[3];
+                        yc_list[3] = yc;
                         break;
                     case 0x5C:
 
-                        r = data[2] << 8 & 0xFFFF;
-                        r = r | data[3];
-                        yc_list[4] = r;
+                        yc = data[2] << 8 & 0xFFFF;
+                        yc = yc | data[3];
+                        yc_list[4] = yc;
                         break;
 
                 }
@@ -655,7 +655,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             try
             {
 
-                string configName = "";
+                string hidData = "";
                 string RgbData = "";
                 string yclist = "";
                 string customColor = "";
@@ -666,11 +666,11 @@ namespace HID_SIMPLE.DeviceConfigForm
                     string s = sendData_list[i];
                     if (i == sendData_list.Count - 1)
                     {
-                        configName = configName + s;
+                        hidData = hidData + s;
                     }
                     else
                     {
-                        configName = configName + s + "\n";
+                        hidData = hidData + s + "\n";
                     }
                 }
                 for (int i = 0; i < yc_list.Count; i++)
@@ -718,7 +718,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 sql = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) " +
                     "values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
                 SQLite.ExecuteSql(sql,
-               new System.Data.SQLite.SQLiteParameter("@HidData", configName),
+               new System.Data.SQLite.SQLiteParameter("@HidData", hidData),
                new System.Data.SQLite.SQLiteParameter("@RgbData", RgbData),
                 new System.Data.SQLite.SQLiteParameter("@configName", txt_configName.Text),
                new System.Data.SQLite.SQLiteParameter("@KeyboardID", KeyboardID),

@@ -377,23 +377,23 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if (data[0] == 0x03)//延长
             {
-                int data_16;
+                int yc;
                 switch (data[1])
                 {
                     case 0x58://按键1连发延长
                         // The two bytes form a big-endian 16-bit delay, high byte first. For
                         // example, 0x01,0xF4 gives 500. btn_save_Click writes it back with "x4"
                         // split into the same two bytes.
-                        data_16 = ((data[2] & 0xff) << 8) | data[3];
-                        yc_list[0] = data_16;
+                        yc = ((data[2] & 0xff) << 8) | data[3];
+                        yc_list[0] = yc;
                         break;
                     case 0x59://按键2连发延长
-                        data_16 = ((data[2] & 0xff) << 8) | data[3];
-                        yc_list[1] = data_16;
+                        yc = ((data[2] & 0xff) << 8) | data[3];
+                        yc_list[1] = yc;
                         break;
                     case 0x5a://按键3连发延长
-                        data_16 = ((data[2] & 0xff) << 8) | data[3];
-                        yc_list[2] = data_16;
+                        yc = ((data[2] & 0xff) << 8) | data[3];
+                        yc_list[2] = yc;
                         break;
                 }
             }
@@ -632,9 +632,9 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
 
                 //判断配置名称是否重复
-                string whereStr = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
+                string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
                 // Profile names are unique per keyboard type, not globally.
-                int count = Convert.ToInt32(SQLite.GetSingle(whereStr, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID)));
+                int count = Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID)));
                 if (count > 0)
                 {
                     DSkinMessageBox.Show(Resources.ts_mcycz);
@@ -643,8 +643,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
 
                 //插入数据
-                whereStr = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
-                SQLite.ExecuteSql(whereStr, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text),
+                sql = "insert into yt_keyconfig(configName, HidData, RgbData, KeyboardID, yclist, customColor) values(@configName, @HidData, @RgbData, @KeyboardID, @yclist, @customColor)";
+                SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text),
                    new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", customColor));
 
                 DSkinMessageBox.Show(Resources.ts_bccg);
@@ -720,9 +720,9 @@ namespace HID_SIMPLE.DeviceConfigForm
                 string id = dv_config.ToTable().Rows[rowIndex]["id"].ToString();
 
                 //判断配置名称是否重复
-                string whereStr = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
+                string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
                 // The row being edited is excluded so it can keep its own name.
-                int count = Convert.ToInt32(SQLite.GetSingle(whereStr, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@id", id)));
+                int count = Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@id", id)));
                 if (count > 0)
                 {
                     DSkinMessageBox.Show(Resources.ts_mcycz);
@@ -731,8 +731,8 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
 
                 //更新数据
-                whereStr = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
-                SQLite.ExecuteSql(whereStr, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text),
+                sql = "update yt_keyconfig set configName=@configName, HidData=@HidData, RgbData=@RgbData, KeyboardID=@KeyboardID, yclist=@yclist, customColor=@customColor where id=@id";
+                SQLite.ExecuteSql(sql, new SQLiteParameter("@HidData", hidData), new SQLiteParameter("@RgbData", rgbData), new SQLiteParameter("@configName", txt_configName.Text),
                    new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@yclist", yclist), new SQLiteParameter("@customColor", customColor), new SQLiteParameter("@id", id));
 
                 DSkinMessageBox.Show(Resources.ts_bccg);

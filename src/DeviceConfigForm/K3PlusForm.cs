@@ -119,9 +119,9 @@ namespace HID_SIMPLE.DeviceConfigForm
                         {
                             //进入汇报模式
                             string SendStr = "55";
-                            byte[] hidlist = StrHelper.HexStringToBytes(SendStr);
-                            Trace.WriteLine(this.hidSend(hidlist));
-                            Trace.WriteLine(this.hidSend(hidlist));
+                            byte[] packet = StrHelper.HexStringToBytes(SendStr);
+                            Trace.WriteLine(this.hidSend(packet));
+                            Trace.WriteLine(this.hidSend(packet));
                         }
                     }
                 }
@@ -407,18 +407,18 @@ namespace HID_SIMPLE.DeviceConfigForm
                 DSkinMessageBox.Show(Resources.ts_qljjp);
                 return;
             }
-            byte[] hidlist;
+            byte[] packet;
             bool isSend;
             for (int i = 0; i < this.sendData_list.Count; i++)
             {
-                hidlist = StrHelper.HexStringToBytes(this.sendData_list[i]);
-                isSend = this.hidSend(hidlist);
+                packet = StrHelper.HexStringToBytes(this.sendData_list[i]);
+                isSend = this.hidSend(packet);
                 if (!isSend)
                 {
                     DSkinMessageBox.Show(Resources.ts_pzaj + (i + 1).ToString() + Resources.ts_pzsb);
                     return;
                 }
-                isSend = this.hidSend(hidlist);
+                isSend = this.hidSend(packet);
                 if (!isSend)
                 {
                     DSkinMessageBox.Show(Resources.ts_pzaj + (i + 1).ToString() + Resources.ts_pzsb);
@@ -432,14 +432,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // Both combo indexes go out as single hex bytes after 0x57. Indexes 3 and 11 give
                 // "57,3,b".
                 RGBHidStr += "," + Convert.ToString((byte)this.cbo_RGB.SelectedIndex, 16) + "," + Convert.ToString((byte)this.cbo_RGB2.SelectedIndex, 16);
-                hidlist = StrHelper.HexStringToBytes(RGBHidStr);
-                isSend = this.hidSend(hidlist);
+                packet = StrHelper.HexStringToBytes(RGBHidStr);
+                isSend = this.hidSend(packet);
                 if (!isSend)
                 {
                     DSkinMessageBox.Show(Resources.ts_pzdsb);
                     return;
                 }
-                isSend = this.hidSend(hidlist);
+                isSend = this.hidSend(packet);
                 if (!isSend)
                 {
                     DSkinMessageBox.Show(Resources.ts_pzdsb);
@@ -450,14 +450,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                     string RGBHidStr1 = "70";
                     // The custom colour is sent in G, R, B byte order after 0x70.
                     RGBHidStr1 += "," + Convert.ToString(this.lab_selectColor2.BackColor.G, 16) + "," + Convert.ToString(this.lab_selectColor2.BackColor.R, 16) + "," + Convert.ToString(this.lab_selectColor2.BackColor.B, 16);
-                    hidlist = StrHelper.HexStringToBytes(RGBHidStr1);
-                    isSend = this.hidSend(hidlist);
+                    packet = StrHelper.HexStringToBytes(RGBHidStr1);
+                    isSend = this.hidSend(packet);
                     if (!isSend)
                     {
                         DSkinMessageBox.Show(Resources.ts_pzdsb);
                         return;
                     }
-                    isSend = this.hidSend(hidlist);
+                    isSend = this.hidSend(packet);
                     if (!isSend)
                     {
                         DSkinMessageBox.Show(Resources.ts_pzdsb);
@@ -474,14 +474,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                     string ycHidStr = Convert.ToString((byte)(88 + index), 16);
                     string str = this.yc_list[index].ToString("x4");
                     ycHidStr += "," + str.Substring(0, 2) + "," + str.Substring(2);
-                    hidlist = StrHelper.HexStringToBytes(ycHidStr);
-                    isSend = this.hidSend(hidlist);
+                    packet = StrHelper.HexStringToBytes(ycHidStr);
+                    isSend = this.hidSend(packet);
                     if (!isSend)
                     {
                         DSkinMessageBox.Show(Resources.ts_pzjgsjsb);
                         return;
                     }
-                    isSend = this.hidSend(hidlist);
+                    isSend = this.hidSend(packet);
                     if (!isSend)
                     {
                         DSkinMessageBox.Show(Resources.ts_pzjgsjsb);
@@ -533,16 +533,16 @@ namespace HID_SIMPLE.DeviceConfigForm
         private void button1_Click(object sender, EventArgs e)
         {
             string SendStr = "56";
-            byte[] hidlist = StrHelper.HexStringToBytes(SendStr);
+            byte[] packet = StrHelper.HexStringToBytes(SendStr);
             //Send HID
-            bool isSend = this.hidSend(hidlist);
+            bool isSend = this.hidSend(packet);
             if (!isSend)
             {
                 DSkinMessageBox.Show("进入烧录模式指令失败，请检查设备后重试");
                 return;
             }
             //发送2次，保证无线到达
-            isSend = this.hidSend(hidlist);
+            isSend = this.hidSend(packet);
             if (!isSend)
             {
                 DSkinMessageBox.Show("进入烧录模式指令失败，请检查设备后重试2");
@@ -761,15 +761,15 @@ namespace HID_SIMPLE.DeviceConfigForm
             string data = this.dv_config.ToTable().Rows[index]["HidData"].ToString();
             string[] sArray = data.Split('\n');
             this.sendData_list.Clear();
-            foreach (string i in sArray)
+            foreach (string line in sArray)
             {
                 // Stored packets do not contain the leading length byte. Adding it back makes each
                 // line look like a device key packet, so handleConfig both stores it and labels
                 // the button.
-                string hidstr = buding.KeyIDToDataLen(this.KeyboardID) + "," + i;
-                byte[] hidlist = StrHelper.HexStringToBytes(hidstr);
-                this.sendData_list.Add(i);
-                this.handleConfig(hidlist);
+                string hidstr = buding.KeyIDToDataLen(this.KeyboardID) + "," + line;
+                byte[] packet = StrHelper.HexStringToBytes(hidstr);
+                this.sendData_list.Add(line);
+                this.handleConfig(packet);
             }
             data = this.dv_config.ToTable().Rows[index]["RgbData"].ToString();
             if (!data.Equals(""))
@@ -788,9 +788,9 @@ namespace HID_SIMPLE.DeviceConfigForm
             // Every line must be a decimal integer; an empty yclist makes Convert.ToInt32 throw.
             sArray = data.Split('\n');
             this.yc_list.Clear();
-            foreach (string i in sArray)
+            foreach (string line in sArray)
             {
-                this.yc_list.Add(Convert.ToInt32(i));
+                this.yc_list.Add(Convert.ToInt32(line));
             }
             data = this.dv_config.ToTable().Rows[index]["customColor"].ToString();
             if(data!="")

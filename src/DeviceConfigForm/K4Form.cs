@@ -382,26 +382,26 @@ namespace HID_SIMPLE.DeviceConfigForm
             else if (data[0] == 0x03)
             {
                 // 信号延迟值
-                int index = 0;
+                int yc = 0;
                 switch (data[1])
                 {
                     case 0x58:
                         // Rebuild the 16-bit delay from a high and a low byte. For example, 01 2C
                         // gives 300.
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[0] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[0] = yc;
                         break;
                     case 0x59:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[1] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[1] = yc;
                         break;
                     case 0x5A:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[2] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[2] = yc;
                         break;
                     case 0x5B:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[3] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[3] = yc;
                         break;
                 }
             }

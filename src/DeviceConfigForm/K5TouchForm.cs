@@ -357,24 +357,24 @@ namespace HID_SIMPLE.DeviceConfigForm
                     // Commands 0x58 to 0x5C hold the timing value for keys 1 to 5.
                     case 0x58:
                         // Timing values are big-endian 16-bit, e.g. 0x01,0xF4 gives 500.
-                        int tempr = ((data[2] & 0xff) << 8) | data[3];
-                        yc_list[0] = tempr;
+                        int yc = ((data[2] & 0xff) << 8) | data[3];
+                        yc_list[0] = yc;
                         break;
                     case 0x59:
-                        int tempr1 = ((data[2] & 0xff) << 8) | data[3];
-                        yc_list[1] = tempr1;
+                        int yc1 = ((data[2] & 0xff) << 8) | data[3];
+                        yc_list[1] = yc1;
                         break;
                     case 0x5a:
-                        int tempr2 = ((data[2] & 0xff) << 8) | data[3];
-                        yc_list[2] = tempr2;
+                        int yc2 = ((data[2] & 0xff) << 8) | data[3];
+                        yc_list[2] = yc2;
                         break;
                     case 0x5b:
-                        int tempr3 = ((data[2] & 0xff) << 8) | data[3];
-                        yc_list[3] = tempr3;
+                        int yc3 = ((data[2] & 0xff) << 8) | data[3];
+                        yc_list[3] = yc3;
                         break;
                     case 0x5c:
-                        int tempr4 = ((data[2] & 0xff) << 8) | data[3];
-                        yc_list[4] = tempr4;
+                        int yc4 = ((data[2] & 0xff) << 8) | data[3];
+                        yc_list[4] = yc4;
                         break;
                 }
             }
@@ -597,9 +597,9 @@ namespace HID_SIMPLE.DeviceConfigForm
                 }
 
                 //判断配置名称是否可用
-                string isExsit = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
-                int t = Convert.ToInt32(SQLite.GetSingle(isExsit, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID)));
-                if (t > 0)
+                string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID";
+                int count = Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID)));
+                if (count > 0)
                 {
                     DSkinMessageBox.Show(Resources.ts_mcycz);
                     txt_configName.Focus();
@@ -683,9 +683,9 @@ namespace HID_SIMPLE.DeviceConfigForm
                 int selIndex = dgv_config.SelectedRows[0].Index;
                 string id = dv_config.ToTable().Rows[selIndex]["id"].ToString();
                 // Excluding the row's own id lets a setup keep its current name.
-                string isExsit = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
-                int t = Convert.ToInt32(SQLite.GetSingle(isExsit, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@id", id)));
-                if (t > 0)
+                string sql = "select count(*) from yt_keyconfig where configName=@configName and KeyboardID=@KeyboardID and id!=@id";
+                int count = Convert.ToInt32(SQLite.GetSingle(sql, new SQLiteParameter("@configName", txt_configName.Text), new SQLiteParameter("@KeyboardID", KeyboardID), new SQLiteParameter("@id", id)));
+                if (count > 0)
                 {
                     DSkinMessageBox.Show(Resources.ts_mcycz);
                     txt_configName.Focus();

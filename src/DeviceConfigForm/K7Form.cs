@@ -387,36 +387,36 @@ namespace HID_SIMPLE.DeviceConfigForm
             else if (data[0] == 0x03)
             {
                 // Calibration value of key 1..7 (command 58..5E), big-endian: 01 2C gives 300.
-                int index = 0;
+                int yc = 0;
                 switch (data[1])
                 {
                     case 0x58:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[0] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[0] = yc;
                         break;
                     case 0x59:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[1] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[1] = yc;
                         break;
                     case 0x5A:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[2] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[2] = yc;
                         break;
                     case 0x5B:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[3] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[3] = yc;
                         break;
                     case 0x5C:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[4] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[4] = yc;
                         break;
                     case 0x5D:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[5] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[5] = yc;
                         break;
                     case 0x5E:
-                        index = (data[2] & 0xFF) << 8 | data[3];
-                        yc_list[6] = index;
+                        yc = (data[2] & 0xFF) << 8 | data[3];
+                        yc_list[6] = yc;
                         break;
                 }
             }

@@ -391,30 +391,30 @@ namespace HID_SIMPLE.DeviceConfigForm
             }
             else if(data[0] == 0x03)
             {
-                int data_count;
+                int yc;
                 switch (data[1])
                 {
                     case 0x58:
                         // The two bytes form a big-endian 16-bit value. For example, 01,F4 gives
                         // 256 + 244 = 500.
-                        data_count = ((data[2] & 0xFF) << 8) + data[3];
-                        this.yc_list[0] = data_count;
+                        yc = ((data[2] & 0xFF) << 8) + data[3];
+                        this.yc_list[0] = yc;
                         break;
                     case 0x59:
-                        data_count = ((data[2] & 0xFF) << 8) + data[3];
-                        this.yc_list[1] = data_count;
+                        yc = ((data[2] & 0xFF) << 8) + data[3];
+                        this.yc_list[1] = yc;
                         break;
                     case 0x5A:
-                        data_count = ((data[2] & 0xFF) << 8) + data[3];
-                        this.yc_list[2] = data_count;
+                        yc = ((data[2] & 0xFF) << 8) + data[3];
+                        this.yc_list[2] = yc;
                         break;
                     case 0x5B:
-                        data_count = ((data[2] & 0xFF) << 8) + data[3];
-                        this.yc_list[3] = data_count;
+                        yc = ((data[2] & 0xFF) << 8) + data[3];
+                        this.yc_list[3] = yc;
                         break;
                     case 0x5C:
-                        data_count = ((data[2] & 0xFF) << 8) + data[3];
-                        this.yc_list[4] = data_count;
+                        yc = ((data[2] & 0xFF) << 8) + data[3];
+                        this.yc_list[4] = yc;
                         break;
                 }
             }
@@ -627,14 +627,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // the same separator.
                 for (int i = 0; i < sendData_list.Count; i++)
                 {
-                    string step = sendData_list[i];
+                    string keyData = sendData_list[i];
                     if (i == sendData_list.Count - 1)
                     {
-                        hidData += step;
+                        hidData += keyData;
                     }
                     else
                     {
-                        hidData += step + "\n";
+                        hidData += keyData + "\n";
                     }
                 }
 
@@ -711,14 +711,14 @@ namespace HID_SIMPLE.DeviceConfigForm
                 string customColorData = "";
                 for (int i = 0; i < sendData_list.Count; i++)
                 {
-                    string step = sendData_list[i];
+                    string keyData = sendData_list[i];
                     if (i == sendData_list.Count - 1)
                     {
-                        hidData += step;
+                        hidData += keyData;
                     }
                     else
                     {
-                        hidData += step + "\n";
+                        hidData += keyData + "\n";
                     }
                 }
 
