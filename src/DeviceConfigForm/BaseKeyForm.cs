@@ -36,6 +36,23 @@ namespace HID_SIMPLE.DeviceConfigForm
         public bool bDebug = false;
 #endif
 
+        /// <summary>
+        /// Closes the keypad handle that a reconnect replaces: its events are unhooked and no
+        /// longer monitored, and the screen is told the keypad is gone.
+        /// </summary>
+        public void closeDevice(InsertedEventHandler attached, RemovedEventHandler removed)
+        {
+            if (wDevice == null)
+            {
+                return;
+            }
+            wDevice.Inserted -= attached;
+            wDevice.Removed -= removed;
+            wDevice.MonitorDeviceEvents = false;
+            wDevice.CloseDevice();
+            removed();
+        }
+
         /// <summary>Shows one record read from the keypad or rebuilt from a saved setup.</summary>
         public virtual void handleConfig(byte[] data)
         {

@@ -101,14 +101,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 if (wDevice == null || wDevice.IsConnected == false)
                 {
-                    if (wDevice != null)
-                    {
-                        wDevice.Inserted -= DeviceAttachedHandler;
-                        wDevice.Removed -= DeviceRemovedHandler;
-                        wDevice.MonitorDeviceEvents = false;
-                        wDevice.CloseDevice();
-                        DeviceRemovedHandler();
-                    }
+                    closeDevice(DeviceAttachedHandler, DeviceRemovedHandler);
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {

@@ -107,14 +107,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 //判断是否在连接状态
                 if (wDevice == null || wDevice.IsConnected == false)
                 {
-                    if (wDevice != null)
-                    {
-                        wDevice.Inserted -= new InsertedEventHandler(DeviceAttachedHandler);
-                        wDevice.Removed -= new RemovedEventHandler(DeviceRemovedHandler);
-                        wDevice.MonitorDeviceEvents = false;
-                        wDevice.CloseDevice();
-                        DeviceRemovedHandler();
-                    }
+                    closeDevice(DeviceAttachedHandler, DeviceRemovedHandler);
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {

@@ -220,14 +220,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 if (this.wDevice == null || !this.wDevice.IsConnected)
                 {
-                    if (this.wDevice != null)
-                    {
-                        this.wDevice.Inserted -= this.DeviceAttachedHandler;
-                        this.wDevice.Removed -= this.DeviceRemovedHandler;
-                        this.wDevice.MonitorDeviceEvents = false;
-                        this.wDevice.CloseDevice();
-                        this.DeviceRemovedHandler();
-                    }
+                    this.closeDevice(this.DeviceAttachedHandler, this.DeviceRemovedHandler);
                     this.wDevice = HidDevices.GetDevice(this.devicePath);
                     if (this.wDevice != null)
                     {

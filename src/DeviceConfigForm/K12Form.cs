@@ -87,14 +87,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 if (wDevice == null || !wDevice.IsConnected)
                 {
-                    if (wDevice != null)
-                    {
-                        wDevice.MonitorDeviceEvents = false;
-                        wDevice.Inserted -= new InsertedEventHandler(DeviceAttachedHandler);
-                        wDevice.Removed -= new RemovedEventHandler(DeviceRemovedHandler);
-                        wDevice.CloseDevice();
-                        DeviceRemovedHandler();
-                    }
+                    closeDevice(DeviceAttachedHandler, DeviceRemovedHandler);
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {

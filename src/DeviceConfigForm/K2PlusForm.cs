@@ -89,14 +89,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // disconnected. It also re-subscribes the insert/remove events on each reopen.
                 if (wDevice == null || !wDevice.IsConnected)
                 {
-                    if (wDevice != null)
-                    {
-                        wDevice.Inserted -= DeviceAttachedHandler;
-                        wDevice.Removed -= DeviceRemovedHandler;
-                        wDevice.MonitorDeviceEvents = false;
-                        wDevice.CloseDevice();
-                        DeviceRemovedHandler();
-                    }
+                    closeDevice(DeviceAttachedHandler, DeviceRemovedHandler);
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {

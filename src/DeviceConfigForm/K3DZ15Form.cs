@@ -85,14 +85,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // Inserted and Removed events handle state changes.
                 if (this.wDevice == null || !this.wDevice.IsConnected)
                 {
-                    if (this.wDevice != null)
-                    {
-                        this.wDevice.Inserted -= DeviceAttachedHandler;
-                        this.wDevice.Removed -= DeviceRemovedHandler;
-                        this.wDevice.MonitorDeviceEvents = false;
-                        this.wDevice.CloseDevice();
-                        this.DeviceRemovedHandler();
-                    }
+                    this.closeDevice(this.DeviceAttachedHandler, this.DeviceRemovedHandler);
                     this.wDevice = HidDevices.GetDevice(this.devicePath);
                     if (wDevice != null)
                     {

@@ -96,14 +96,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 if (this.wDevice == null || !this.wDevice.IsConnected)//查找设备
                 {
-                    if (this.wDevice != null)
-                    {
-                        this.wDevice.Inserted -= new InsertedEventHandler(this.DeviceAttachedHandler);
-                        this.wDevice.Removed -= new RemovedEventHandler(this.DeviceRemovedHandler);
-                        this.wDevice.MonitorDeviceEvents = false;
-                        this.wDevice.CloseDevice();
-                        this.DeviceRemovedHandler();
-                    }
+                    this.closeDevice(this.DeviceAttachedHandler, this.DeviceRemovedHandler);
                     this.wDevice = HidDevices.GetDevice(this.devicePath);
                     if (this.wDevice != null)
                     {

@@ -112,14 +112,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 if (wDevice == null || wDevice.IsConnected == false)
                 {
                     // 连接设备
-                    if (wDevice != null)
-                    {
-                        wDevice.Inserted -= DeviceAttachedHandler;
-                        wDevice.Removed -= DeviceRemovedHandler;
-                        wDevice.MonitorDeviceEvents = false;
-                        wDevice.CloseDevice();
-                        DeviceRemovedHandler();
-                    }
+                    closeDevice(DeviceAttachedHandler, DeviceRemovedHandler);
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {

@@ -92,14 +92,7 @@ namespace HID_SIMPLE.DeviceConfigForm
                 // reconnects repeatedly collects duplicate subscriptions.
                 if (wDevice == null || (wDevice!=null && !wDevice.IsConnected))
                 {
-                    if (wDevice != null)
-                    {
-                        wDevice.Inserted -= DeviceAttachedHandler;
-                        wDevice.Removed -= DeviceRemovedHandler;
-                        wDevice.MonitorDeviceEvents = false;
-                        wDevice.CloseDevice();
-                        DeviceRemovedHandler();
-                    }
+                    closeDevice(DeviceAttachedHandler, DeviceRemovedHandler);
                     wDevice = HidDevices.GetDevice(base.devicePath);
                     if (wDevice != null)
                     {

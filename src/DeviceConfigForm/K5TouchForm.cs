@@ -99,14 +99,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 if (wDevice == null || wDevice.IsConnected == false)
                 {
-                    if (wDevice != null)
-                    {
-                        wDevice.Inserted -= new HidLibrary.InsertedEventHandler(DeviceAttachedHandler);
-                        wDevice.Removed -= new RemovedEventHandler(DeviceRemovedHandler);
-                        wDevice.MonitorDeviceEvents = false;
-                        wDevice.CloseDevice();
-                        DeviceRemovedHandler();
-                    }
+                    closeDevice(DeviceAttachedHandler, DeviceRemovedHandler);
                     wDevice = HidDevices.GetDevice(devicePath);
                     if (wDevice != null)
                     {

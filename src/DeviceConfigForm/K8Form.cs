@@ -90,14 +90,7 @@ namespace HID_SIMPLE.DeviceConfigForm
             {
                 if (wDevice == null || !wDevice.IsConnected)
                 {
-                    if (wDevice != null)
-                    {
-                        wDevice.Inserted -= DeviceAttachedHandler;
-                        wDevice.Removed -= DeviceRemovedHandler;
-                        wDevice.MonitorDeviceEvents = false;
-                        wDevice.CloseDevice();
-                        DeviceRemovedHandler();
-                    }
+                    closeDevice(DeviceAttachedHandler, DeviceRemovedHandler);
                     wDevice = HidDevices.GetDevice(devicePath);//打开设备
                     if (wDevice != null)
                     {
